@@ -600,7 +600,7 @@ namespace RALTERIX
 				return GetType().IsSubclassOf(typeof(GeometryTransformedEvent));
 			}
 
-			protected override bool DerivedClassHasMethod( String methodName, Type[] methodTypes ) {
+			protected override bool DerivedClassHasMethod( String methodName, System.Type[] methodTypes ) {
 				MethodInfo mi = GetType().GetMethod( methodName, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, methodTypes, null );
 				return mi.DeclaringType.IsSubclassOf( typeof( GeometryTransformedEvent ) );
 			}
@@ -634,9 +634,9 @@ namespace RALTERIX
 				return RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIX_HandlesOperator_GeometryTransformedEvent_nondirector_classid();
 			}
 
-			private static Type[] methodTypes0 = new Type[] {};
-			private static Type[] methodTypes1 = new Type[] {typeof(Event)};
-			private static Type[] methodTypes2 = new Type[] {};
+			private static System.Type[] methodTypes0 = new System.Type[] {};
+			private static System.Type[] methodTypes1 = new System.Type[] {typeof(Event)};
+			private static System.Type[] methodTypes2 = new System.Type[] {};
 		}
 
 		public enum HandleType
@@ -788,7 +788,7 @@ namespace RALTERIX
 			return GetType().IsSubclassOf(typeof(HandlesOperator));
 		}
 
-		protected override bool DerivedClassHasMethod( String methodName, Type[] methodTypes ) {
+		protected override bool DerivedClassHasMethod( String methodName, System.Type[] methodTypes ) {
 			MethodInfo mi = GetType().GetMethod( methodName, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, methodTypes, null );
 			return mi.DeclaringType.IsSubclassOf( typeof( HandlesOperator ) );
 		}
@@ -1012,30 +1012,30 @@ namespace RALTERIX
 			}
 		}
 
-		static Type[] methodTypes0 = new Type[] {};
-		static Type[] methodTypes1 = new Type[] {};
-		static Type[] methodTypes2 = new Type[] {};
-		static Type[] methodTypes3 = new Type[] {typeof(MouseState)};
-		static Type[] methodTypes4 = new Type[] {typeof(MouseState)};
-		static Type[] methodTypes5 = new Type[] {typeof(MouseState)};
-		static Type[] methodTypes6 = new Type[] {typeof(TouchState)};
-		static Type[] methodTypes7 = new Type[] {typeof(TouchState)};
-		static Type[] methodTypes8 = new Type[] {typeof(TouchState)};
-		static Type[] methodTypes9 = new Type[] {};
-		static Type[] methodTypes10 = new Type[] {typeof(Operator)};
-		static Type[] methodTypes11 = new Type[] {typeof(Operator)};
-		static Type[] methodTypes12 = new Type[] {typeof(MouseState)};
-		static Type[] methodTypes13 = new Type[] {typeof(MouseState)};
-		static Type[] methodTypes14 = new Type[] {typeof(MouseState)};
-		static Type[] methodTypes15 = new Type[] {typeof(KeyboardState)};
-		static Type[] methodTypes16 = new Type[] {typeof(KeyboardState)};
-		static Type[] methodTypes17 = new Type[] {typeof(string)};
-		static Type[] methodTypes18 = new Type[] {typeof(TimerTickEvent)};
-		static Type[] methodTypes19 = new Type[] {};
-		static Type[] methodTypes20 = new Type[] {};
-		static Type[] methodTypes21 = new Type[] {typeof(MouseState)};
-		static Type[] methodTypes22 = new Type[] {};
-		static Type[] methodTypes23 = new Type[] {};
-		static Type[] methodTypes24 = new Type[] {};
+		static System.Type[] methodTypes0 = new System.Type[] {};
+		static System.Type[] methodTypes1 = new System.Type[] {};
+		static System.Type[] methodTypes2 = new System.Type[] {};
+		static System.Type[] methodTypes3 = new System.Type[] {typeof(MouseState)};
+		static System.Type[] methodTypes4 = new System.Type[] {typeof(MouseState)};
+		static System.Type[] methodTypes5 = new System.Type[] {typeof(MouseState)};
+		static System.Type[] methodTypes6 = new System.Type[] {typeof(TouchState)};
+		static System.Type[] methodTypes7 = new System.Type[] {typeof(TouchState)};
+		static System.Type[] methodTypes8 = new System.Type[] {typeof(TouchState)};
+		static System.Type[] methodTypes9 = new System.Type[] {};
+		static System.Type[] methodTypes10 = new System.Type[] {typeof(Operator)};
+		static System.Type[] methodTypes11 = new System.Type[] {typeof(Operator)};
+		static System.Type[] methodTypes12 = new System.Type[] {typeof(MouseState)};
+		static System.Type[] methodTypes13 = new System.Type[] {typeof(MouseState)};
+		static System.Type[] methodTypes14 = new System.Type[] {typeof(MouseState)};
+		static System.Type[] methodTypes15 = new System.Type[] {typeof(KeyboardState)};
+		static System.Type[] methodTypes16 = new System.Type[] {typeof(KeyboardState)};
+		static System.Type[] methodTypes17 = new System.Type[] {typeof(string)};
+		static System.Type[] methodTypes18 = new System.Type[] {typeof(TimerTickEvent)};
+		static System.Type[] methodTypes19 = new System.Type[] {};
+		static System.Type[] methodTypes20 = new System.Type[] {};
+		static System.Type[] methodTypes21 = new System.Type[] {typeof(MouseState)};
+		static System.Type[] methodTypes22 = new System.Type[] {};
+		static System.Type[] methodTypes23 = new System.Type[] {};
+		static System.Type[] methodTypes24 = new System.Type[] {};
 	}
 }

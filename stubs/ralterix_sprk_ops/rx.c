@@ -1,0 +1,1 @@
+int rx_placeholder;
