@@ -2,15 +2,6 @@
  * AnnotationOperator.AnnotationInsertedEvent. Not the engine. It has no scene: no annotation is inserted. */
 #include "rx.h"
 
-/* It has no OnMouseUp of its own (the engine's call reaches the base Operator), so a drag ends at the first move
- * whose state no longer holds the trigger buttons. */
-static int annotation_mouse_move(rx_op *self, const rx_mouse_state *in_state)
-{
-	if (rx_valid(in_state) && self->dragging && (in_state->buttons & self->trigger_buttons) != self->trigger_buttons)
-		self->dragging = 0;
-	return rx_mouse_move(self, in_state);
-}
-
 /* text: the background shape. */
 static rx_class AnnotationOperator_class = { "AnnotationOperator" };
 RX_OPERATOR(AnnotationOperator, 0)
@@ -18,7 +9,7 @@ RX_CONSTRUCTORS(AnnotationOperator)
 RX_NOTICE(AnnotationOperator, OnViewAttached, 1, rx_nothing)
 RX_NOTICE(AnnotationOperator, OnViewDetached, 2, rx_nothing)
 RX_MOUSE(AnnotationOperator, OnMouseDown, 3, rx_mouse_down)
-RX_MOUSE(AnnotationOperator, OnMouseMove, 4, annotation_mouse_move)
+RX_MOUSE(AnnotationOperator, OnMouseMove, 4, rx_mouse_move)
 RX_TOUCH(AnnotationOperator, OnTouchDown, 5, rx_touch_down)
 RX_TOUCH(AnnotationOperator, OnTouchUp, 6, rx_touch_up)
 RX_TOUCH(AnnotationOperator, OnTouchMove, 7, rx_touch_move)

@@ -100,8 +100,8 @@ rx_sptr *rx_copy_op(const rx_class *in_class, const rx_op *in_that, int in_user)
 	int i;
 	if (!rx_valid(in_that))
 		return NULL;
-	sptr = rx_new_op(in_class, NULL, NULL, in_user);
-	op = sptr->op;
+	sptr = malloc(sizeof *sptr);
+	op = sptr->op = malloc(sizeof *op);
 	memcpy(op, in_that, sizeof *op);
 	op->cls = in_class;
 	op->user_derived = in_user;

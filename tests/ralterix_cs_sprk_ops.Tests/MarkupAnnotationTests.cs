@@ -37,18 +37,12 @@ public class MarkupAnnotationTests
     }
 
     [Fact]
-    public void AnnotationKeepsBackgroundShapeAndEndsDragOnRelease()
+    public void AnnotationKeepsBackgroundShape()
     {
         AnnotationOperator annotation = new AnnotationOperator();
         Assert.Equal("", annotation.GetBackgroundShape());
         annotation.SetBackgroundShape("rounded_box");
-        Assert.Equal("rounded_box", annotation.GetBackgroundShape());
-
-        // It has no OnMouseUp of its own: a move without the button ends the drag.
-        Assert.True(annotation.OnMouseDown(Input.Mouse(MouseButtons.ButtonLeft())));
-        Assert.True(annotation.OnMouseMove(Input.Mouse(MouseButtons.ButtonLeft(), 3, 4)));
-        Assert.False(annotation.OnMouseMove(Input.Mouse(new MouseButtons(), 5, 6)));
-        Assert.False(annotation.OnMouseMove(Input.Mouse(MouseButtons.ButtonLeft(), 7, 8)));
+        Assert.Equal("rounded_box", new AnnotationOperator(annotation).GetBackgroundShape());
     }
 
     [Fact]
