@@ -2,8 +2,6 @@
  * i[0]: the default ZoomType (0 Fast, 1 Accurate); i[1]: the modifier keys that switch to the other type. */
 #include "rx.h"
 
-enum { RX_ZOOM_FAST, RX_ZOOM_ACCURATE };
-
 static rx_class MouseWheelOperator_class = { "MouseWheelOperator" };
 
 static rx_sptr *rx_mouse_wheel_op(int in_type, int in_alternate_modifiers, int in_user)
@@ -15,10 +13,10 @@ static rx_sptr *rx_mouse_wheel_op(int in_type, int in_alternate_modifiers, int i
 }
 
 RX_OPERATOR(MouseWheelOperator, 0)
-/* Not given: Accurate, switched to Fast with Control. */
+/* Not given: Fast, with no modifier keys to switch it. */
 RX_EXPORT rx_sptr *RX_ENTRY(MouseWheelOperator, MouseWheelOperator_0_0)(int type, const rx_modifiers *m, int user) { return rx_mouse_wheel_op(type, m->modifiers, user); }
-RX_EXPORT rx_sptr *RX_ENTRY(MouseWheelOperator, MouseWheelOperator_0_1)(int type, int user) { return rx_mouse_wheel_op(type, RX_KEY_CONTROL, user); }
-RX_EXPORT rx_sptr *RX_ENTRY(MouseWheelOperator, MouseWheelOperator_0_2)(int user) { return rx_mouse_wheel_op(RX_ZOOM_ACCURATE, RX_KEY_CONTROL, user); }
+RX_EXPORT rx_sptr *RX_ENTRY(MouseWheelOperator, MouseWheelOperator_0_1)(int type, int user) { return rx_mouse_wheel_op(type, 0, user); }
+RX_EXPORT rx_sptr *RX_ENTRY(MouseWheelOperator, MouseWheelOperator_0_2)(int user) { return rx_mouse_wheel_op(0, 0, user); }
 RX_EXPORT rx_sptr *RX_ENTRY(MouseWheelOperator, MouseWheelOperator_1)(const rx_op *that, int user) { return rx_copy_op(&MouseWheelOperator_class, that, user); }
 RX_MOUSE(MouseWheelOperator, OnMouseWheel, 1, rx_mouse_wheel)
 RX_NOTICE(MouseWheelOperator, OnModelAttached, 2, rx_nothing)
