@@ -133,19 +133,20 @@ void rx_nothing(rx_op *self);
 	RX_EXPORT rx_sptr *RX_ENTRY(CLASS, CLASS##_1)(const rx_op *that, int user) { return rx_copy_op(&CLASS##_class, that, user); }
 
 /* A virtual entry and its Explicit form. The virtual entry (the engine's call) reaches the director registered in
- * SLOT when there is one; the Explicit form is the class's own behaviour OWN. */
+ * SLOT when there is one; the Explicit form is the class's own behaviour OWN. Slots are in the order of the class
+ * that registered them, so only that class's own entries reach them. */
 #define RX_HANDLER(CLASS, NAME, SLOT, OWN, ARG) \
 	RX_EXPORT int RX_ENTRY(CLASS, Explicit##NAME)(rx_op *self, ARG in_arg) { return rx_valid(self) ? OWN(self, in_arg) : 0; } \
 	RX_EXPORT int RX_ENTRY(CLASS, NAME)(rx_op *self, ARG in_arg) { \
 		if (!rx_valid(self)) return 0; \
-		if (self->slots[SLOT]) return ((int (*)(void *, ARG))self->slots[SLOT])(self, in_arg); \
+		if (self->cls == &CLASS##_class && self->slots[SLOT]) return ((int (*)(void *, ARG))self->slots[SLOT])(self, in_arg); \
 		return OWN(self, in_arg); }
 
 #define RX_NOTICE(CLASS, NAME, SLOT, OWN) \
 	RX_EXPORT void RX_ENTRY(CLASS, Explicit##NAME)(rx_op *self) { if (rx_valid(self)) OWN(self); } \
 	RX_EXPORT void RX_ENTRY(CLASS, NAME)(rx_op *self) { \
 		if (!rx_valid(self)) return; \
-		if (self->slots[SLOT]) ((void (*)(void *))self->slots[SLOT])(self); \
+		if (self->cls == &CLASS##_class && self->slots[SLOT]) ((void (*)(void *))self->slots[SLOT])(self); \
 		else OWN(self); }
 
 #define RX_MOUSE(CLASS, NAME, SLOT, OWN) RX_HANDLER(CLASS, NAME, SLOT, OWN, const rx_mouse_state *)
