@@ -496,57 +496,49 @@ public class CuttingSectionOperator : SelectOperator
 	private static bool Director4(IntPtr cPtr, IntPtr in_state)
 	{
 		Operator obj = Operator.FindCachedObject(cPtr) as CuttingSectionOperator;
-		bool ret_val = obj.OnMouseDown(new MouseState(in_state, false));
-		return ret_val;
+		return obj.OnMouseDown(new MouseState(in_state, false));
 	}
 	[MonoPInvokeCallbackAttribute(typeof(CuttingSectionOperatorDelegate_5))]
 	private static bool Director5(IntPtr cPtr, IntPtr in_state)
 	{
 		Operator obj = Operator.FindCachedObject(cPtr) as CuttingSectionOperator;
-		bool ret_val = obj.OnMouseUp(new MouseState(in_state, false));
-		return ret_val;
+		return obj.OnMouseUp(new MouseState(in_state, false));
 	}
 	[MonoPInvokeCallbackAttribute(typeof(CuttingSectionOperatorDelegate_6))]
 	private static bool Director6(IntPtr cPtr, IntPtr in_state)
 	{
 		Operator obj = Operator.FindCachedObject(cPtr) as CuttingSectionOperator;
-		bool ret_val = obj.OnMouseMove(new MouseState(in_state, false));
-		return ret_val;
+		return obj.OnMouseMove(new MouseState(in_state, false));
 	}
 	[MonoPInvokeCallbackAttribute(typeof(CuttingSectionOperatorDelegate_7))]
 	private static bool Director7(IntPtr cPtr, IntPtr in_state)
 	{
 		Operator obj = Operator.FindCachedObject(cPtr) as CuttingSectionOperator;
-		bool ret_val = obj.OnTouchDown(new TouchState(in_state, false));
-		return ret_val;
+		return obj.OnTouchDown(new TouchState(in_state, false));
 	}
 	[MonoPInvokeCallbackAttribute(typeof(CuttingSectionOperatorDelegate_8))]
 	private static bool Director8(IntPtr cPtr, IntPtr in_state)
 	{
 		Operator obj = Operator.FindCachedObject(cPtr) as CuttingSectionOperator;
-		bool ret_val = obj.OnTouchUp(new TouchState(in_state, false));
-		return ret_val;
+		return obj.OnTouchUp(new TouchState(in_state, false));
 	}
 	[MonoPInvokeCallbackAttribute(typeof(CuttingSectionOperatorDelegate_9))]
 	private static bool Director9(IntPtr cPtr, IntPtr in_state)
 	{
 		Operator obj = Operator.FindCachedObject(cPtr) as CuttingSectionOperator;
-		bool ret_val = obj.OnTouchMove(new TouchState(in_state, false));
-		return ret_val;
+		return obj.OnTouchMove(new TouchState(in_state, false));
 	}
 	[MonoPInvokeCallbackAttribute(typeof(CuttingSectionOperatorDelegate_10))]
 	private static bool Director10(IntPtr cPtr, IntPtr in_event)
 	{
 		Operator obj = Operator.FindCachedObject(cPtr) as CuttingSectionOperator;
-		bool ret_val = obj.OnTimerTick(new TimerTickEvent(in_event, false));
-		return ret_val;
+		return obj.OnTimerTick(new TimerTickEvent(in_event, false));
 	}
 	[MonoPInvokeCallbackAttribute(typeof(CuttingSectionOperatorDelegate_11))]
 	private static Type Director11(IntPtr cPtr)
 	{
 		Operator obj = Operator.FindCachedObject(cPtr) as CuttingSectionOperator;
-		Type ret_val = obj.ObjectType();
-		return ret_val;
+		return obj.ObjectType();
 	}
 	[MonoPInvokeCallbackAttribute(typeof(CuttingSectionOperatorDelegate_12))]
 	private static void Director12(IntPtr cPtr, IntPtr in_that)
@@ -558,50 +550,43 @@ public class CuttingSectionOperator : SelectOperator
 	private static bool Director13(IntPtr cPtr, IntPtr in_that)
 	{
 		Operator obj = Operator.FindCachedObject(cPtr) as CuttingSectionOperator;
-		bool ret_val = obj.Equals(new Operator(in_that, false));
-		return ret_val;
+		return obj.Equals(new Operator(in_that, false));
 	}
 	[MonoPInvokeCallbackAttribute(typeof(CuttingSectionOperatorDelegate_14))]
 	private static bool Director14(IntPtr cPtr, IntPtr in_state)
 	{
 		Operator obj = Operator.FindCachedObject(cPtr) as CuttingSectionOperator;
-		bool ret_val = obj.OnMouseWheel(new MouseState(in_state, false));
-		return ret_val;
+		return obj.OnMouseWheel(new MouseState(in_state, false));
 	}
 	[MonoPInvokeCallbackAttribute(typeof(CuttingSectionOperatorDelegate_15))]
 	private static bool Director15(IntPtr cPtr, IntPtr in_state)
 	{
 		Operator obj = Operator.FindCachedObject(cPtr) as CuttingSectionOperator;
-		bool ret_val = obj.OnMouseEnter(new MouseState(in_state, false));
-		return ret_val;
+		return obj.OnMouseEnter(new MouseState(in_state, false));
 	}
 	[MonoPInvokeCallbackAttribute(typeof(CuttingSectionOperatorDelegate_16))]
 	private static bool Director16(IntPtr cPtr, IntPtr in_state)
 	{
 		Operator obj = Operator.FindCachedObject(cPtr) as CuttingSectionOperator;
-		bool ret_val = obj.OnMouseLeave(new MouseState(in_state, false));
-		return ret_val;
+		return obj.OnMouseLeave(new MouseState(in_state, false));
 	}
 	[MonoPInvokeCallbackAttribute(typeof(CuttingSectionOperatorDelegate_17))]
 	private static bool Director17(IntPtr cPtr, IntPtr in_state)
 	{
 		Operator obj = Operator.FindCachedObject(cPtr) as CuttingSectionOperator;
-		bool ret_val = obj.OnKeyDown(new KeyboardState(in_state, false));
-		return ret_val;
+		return obj.OnKeyDown(new KeyboardState(in_state, false));
 	}
 	[MonoPInvokeCallbackAttribute(typeof(CuttingSectionOperatorDelegate_18))]
 	private static bool Director18(IntPtr cPtr, IntPtr in_state)
 	{
 		Operator obj = Operator.FindCachedObject(cPtr) as CuttingSectionOperator;
-		bool ret_val = obj.OnKeyUp(new KeyboardState(in_state, false));
-		return ret_val;
+		return obj.OnKeyUp(new KeyboardState(in_state, false));
 	}
 	[MonoPInvokeCallbackAttribute(typeof(CuttingSectionOperatorDelegate_19))]
 	private static bool Director19(IntPtr cPtr, string in_text)
 	{
 		Operator obj = Operator.FindCachedObject(cPtr) as CuttingSectionOperator;
-		bool ret_val = obj.OnTextInput(in_text);
-		return ret_val;
+		return obj.OnTextInput(in_text);
 	}
 	[MonoPInvokeCallbackAttribute(typeof(CuttingSectionOperatorDelegate_20))]
 	private static void Director20(IntPtr cPtr)
@@ -613,22 +598,19 @@ public class CuttingSectionOperator : SelectOperator
 	private static bool Director21(IntPtr cPtr, IntPtr in_state)
 	{
 		Operator obj = Operator.FindCachedObject(cPtr) as CuttingSectionOperator;
-		bool ret_val = obj.IsMouseTriggered(new MouseState(in_state, false));
-		return ret_val;
+		return obj.IsMouseTriggered(new MouseState(in_state, false));
 	}
 	[MonoPInvokeCallbackAttribute(typeof(CuttingSectionOperatorDelegate_22))]
 	private static Type Director22(IntPtr cPtr)
 	{
 		Operator obj = Operator.FindCachedObject(cPtr) as CuttingSectionOperator;
-		Type ret_val = obj.Type();
-		return ret_val;
+		return obj.Type();
 	}
 	[MonoPInvokeCallbackAttribute(typeof(CuttingSectionOperatorDelegate_23))]
 	private static bool Director23(IntPtr cPtr)
 	{
 		Operator obj = Operator.FindCachedObject(cPtr) as CuttingSectionOperator;
-		bool ret_val = obj.Empty();
-		return ret_val;
+		return obj.Empty();
 	}
 	[MonoPInvokeCallbackAttribute(typeof(CuttingSectionOperatorDelegate_24))]
 	private static void Director24(IntPtr cPtr)

@@ -620,7 +620,7 @@ namespace RALTERIX
 			private static bool Director1(IntPtr cPtr, IntPtr in_that_event)
 			{
 				GeometryTransformedEvent obj = ((GeometryTransformedEvent)(Event.FindCachedObject(cPtr)));
-				return obj.Drop( (Event) Event.NewCachedObject(in_that_event, false));
+				return obj.Drop( Event.NewCachedObject(in_that_event, false));
 			}
 
 			[MonoPInvokeCallback(typeof(GeometryTransformedEventDelegate_2))]

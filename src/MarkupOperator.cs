@@ -114,15 +114,13 @@ public class MarkupOperator : Operator {
     [MonoPInvokeCallbackAttribute(typeof(MarkupInsertedEventDelegate_1))]
     static bool Director1(IntPtr cPtr, IntPtr in_that_event) {
       MarkupInsertedEvent SrcObject = (MarkupInsertedEvent)FindCachedObject(cPtr);
-      bool _dotnetResult = (bool)(SrcObject.Drop(NewCachedObject(in_that_event, false)));
-      return _dotnetResult;
+      return SrcObject.Drop(NewCachedObject(in_that_event, false));
     }
 
     [MonoPInvokeCallbackAttribute(typeof(MarkupInsertedEventDelegate_2))]
     static IntPtr Director2(IntPtr cPtr) {
       MarkupInsertedEvent SrcObject = (MarkupInsertedEvent)FindCachedObject(cPtr);
-      IntPtr _dotnetResult = SrcObject.Freshen();
-      return _dotnetResult;
+      return SrcObject.Freshen();
     }
 
     /*
@@ -391,7 +389,7 @@ public class MarkupOperator : Operator {
   [MonoPInvokeCallbackAttribute(typeof(MarkupOperatorDelegate_0))]
   static int Director0(IntPtr cPtr, int ret_maxsize, IntPtr ret_str) {
     MarkupOperator SrcObject = (MarkupOperator)FindCachedObject(cPtr);
-    String _dotnetResult = (String)(SrcObject.GetName());
+    String _dotnetResult = SrcObject.GetName();
     byte[] byteArray = System.Text.Encoding.UTF8.GetBytes(_dotnetResult);
     int retLength = Math.Min(byteArray.Length, ret_maxsize);
     System.Runtime.InteropServices.Marshal.Copy(byteArray, 0, ret_str, retLength);
@@ -413,64 +411,55 @@ public class MarkupOperator : Operator {
   [MonoPInvokeCallbackAttribute(typeof(MarkupOperatorDelegate_3))]
   static bool Director3(IntPtr cPtr, IntPtr in_state) {
     MarkupOperator SrcObject = (MarkupOperator)FindCachedObject(cPtr);
-    bool _dotnetResult = (bool)(SrcObject.OnMouseDown(new MouseState(in_state, false)));
-    return _dotnetResult;
+    return SrcObject.OnMouseDown(new MouseState(in_state, false));
   }
 
   [MonoPInvokeCallbackAttribute(typeof(MarkupOperatorDelegate_4))]
   static bool Director4(IntPtr cPtr, IntPtr in_state) {
     MarkupOperator SrcObject = (MarkupOperator)FindCachedObject(cPtr);
-    bool _dotnetResult = (bool)(SrcObject.OnMouseUp(new MouseState(in_state, false)));
-    return _dotnetResult;
+    return SrcObject.OnMouseUp(new MouseState(in_state, false));
   }
 
   [MonoPInvokeCallbackAttribute(typeof(MarkupOperatorDelegate_5))]
   static bool Director5(IntPtr cPtr, IntPtr in_state) {
     MarkupOperator SrcObject = (MarkupOperator)FindCachedObject(cPtr);
-    bool _dotnetResult = (bool)(SrcObject.OnMouseMove(new MouseState(in_state, false)));
-    return _dotnetResult;
+    return SrcObject.OnMouseMove(new MouseState(in_state, false));
   }
 
   [MonoPInvokeCallbackAttribute(typeof(MarkupOperatorDelegate_6))]
   static bool Director6(IntPtr cPtr, IntPtr in_state) {
     MarkupOperator SrcObject = (MarkupOperator)FindCachedObject(cPtr);
-    bool _dotnetResult = (bool)(SrcObject.OnTouchDown(new TouchState(in_state, false)));
-    return _dotnetResult;
+    return SrcObject.OnTouchDown(new TouchState(in_state, false));
   }
 
   [MonoPInvokeCallbackAttribute(typeof(MarkupOperatorDelegate_7))]
   static bool Director7(IntPtr cPtr, IntPtr in_state) {
     MarkupOperator SrcObject = (MarkupOperator)FindCachedObject(cPtr);
-    bool _dotnetResult = (bool)(SrcObject.OnTouchUp(new TouchState(in_state, false)));
-    return _dotnetResult;
+    return SrcObject.OnTouchUp(new TouchState(in_state, false));
   }
 
   [MonoPInvokeCallbackAttribute(typeof(MarkupOperatorDelegate_8))]
   static bool Director8(IntPtr cPtr, IntPtr in_state) {
     MarkupOperator SrcObject = (MarkupOperator)FindCachedObject(cPtr);
-    bool _dotnetResult = (bool)(SrcObject.OnTouchMove(new TouchState(in_state, false)));
-    return _dotnetResult;
+    return SrcObject.OnTouchMove(new TouchState(in_state, false));
   }
 
   [MonoPInvokeCallbackAttribute(typeof(MarkupOperatorDelegate_9))]
   static bool Director9(IntPtr cPtr, IntPtr in_state) {
     MarkupOperator SrcObject = (MarkupOperator)FindCachedObject(cPtr);
-    bool _dotnetResult = (bool)(SrcObject.OnKeyDown(new KeyboardState(in_state, false)));
-    return _dotnetResult;
+    return SrcObject.OnKeyDown(new KeyboardState(in_state, false));
   }
 
   [MonoPInvokeCallbackAttribute(typeof(MarkupOperatorDelegate_10))]
   static bool Director10(IntPtr cPtr, String in_text) {
     MarkupOperator SrcObject = (MarkupOperator)FindCachedObject(cPtr);
-    bool _dotnetResult = (bool)(SrcObject.OnTextInput(in_text));
-    return _dotnetResult;
+    return SrcObject.OnTextInput(in_text);
   }
 
   [MonoPInvokeCallbackAttribute(typeof(MarkupOperatorDelegate_11))]
   static Type Director11(IntPtr cPtr) {
     MarkupOperator SrcObject = (MarkupOperator)FindCachedObject(cPtr);
-    Type _dotnetResult = (Type)(SrcObject.ObjectType());
-    return _dotnetResult;
+    return SrcObject.ObjectType();
   }
 
   [MonoPInvokeCallbackAttribute(typeof(MarkupOperatorDelegate_12))]
@@ -482,43 +471,37 @@ public class MarkupOperator : Operator {
   [MonoPInvokeCallbackAttribute(typeof(MarkupOperatorDelegate_13))]
   static bool Director13(IntPtr cPtr, IntPtr in_that) {
     MarkupOperator SrcObject = (MarkupOperator)FindCachedObject(cPtr);
-    bool _dotnetResult = (bool)(SrcObject.Equals(new Operator(in_that, false)));
-    return _dotnetResult;
+    return SrcObject.Equals(new Operator(in_that, false));
   }
 
   [MonoPInvokeCallbackAttribute(typeof(MarkupOperatorDelegate_14))]
   static bool Director14(IntPtr cPtr, IntPtr in_state) {
     MarkupOperator SrcObject = (MarkupOperator)FindCachedObject(cPtr);
-    bool _dotnetResult = (bool)(SrcObject.OnMouseWheel(new MouseState(in_state, false)));
-    return _dotnetResult;
+    return SrcObject.OnMouseWheel(new MouseState(in_state, false));
   }
 
   [MonoPInvokeCallbackAttribute(typeof(MarkupOperatorDelegate_15))]
   static bool Director15(IntPtr cPtr, IntPtr in_state) {
     MarkupOperator SrcObject = (MarkupOperator)FindCachedObject(cPtr);
-    bool _dotnetResult = (bool)(SrcObject.OnMouseEnter(new MouseState(in_state, false)));
-    return _dotnetResult;
+    return SrcObject.OnMouseEnter(new MouseState(in_state, false));
   }
 
   [MonoPInvokeCallbackAttribute(typeof(MarkupOperatorDelegate_16))]
   static bool Director16(IntPtr cPtr, IntPtr in_state) {
     MarkupOperator SrcObject = (MarkupOperator)FindCachedObject(cPtr);
-    bool _dotnetResult = (bool)(SrcObject.OnMouseLeave(new MouseState(in_state, false)));
-    return _dotnetResult;
+    return SrcObject.OnMouseLeave(new MouseState(in_state, false));
   }
 
   [MonoPInvokeCallbackAttribute(typeof(MarkupOperatorDelegate_17))]
   static bool Director17(IntPtr cPtr, IntPtr in_state) {
     MarkupOperator SrcObject = (MarkupOperator)FindCachedObject(cPtr);
-    bool _dotnetResult = (bool)(SrcObject.OnKeyUp(new KeyboardState(in_state, false)));
-    return _dotnetResult;
+    return SrcObject.OnKeyUp(new KeyboardState(in_state, false));
   }
 
   [MonoPInvokeCallbackAttribute(typeof(MarkupOperatorDelegate_18))]
   static bool Director18(IntPtr cPtr, IntPtr in_event) {
     MarkupOperator SrcObject = (MarkupOperator)FindCachedObject(cPtr);
-    bool _dotnetResult = (bool)(SrcObject.OnTimerTick(new TimerTickEvent(in_event, false)));
-    return _dotnetResult;
+    return SrcObject.OnTimerTick(new TimerTickEvent(in_event, false));
   }
 
   [MonoPInvokeCallbackAttribute(typeof(MarkupOperatorDelegate_19))]
@@ -536,22 +519,19 @@ public class MarkupOperator : Operator {
   [MonoPInvokeCallbackAttribute(typeof(MarkupOperatorDelegate_21))]
   static bool Director21(IntPtr cPtr, IntPtr in_state) {
     MarkupOperator SrcObject = (MarkupOperator)FindCachedObject(cPtr);
-    bool _dotnetResult = (bool)(SrcObject.IsMouseTriggered(new MouseState(in_state, false)));
-    return _dotnetResult;
+    return SrcObject.IsMouseTriggered(new MouseState(in_state, false));
   }
 
   [MonoPInvokeCallbackAttribute(typeof(MarkupOperatorDelegate_22))]
   static Type Director22(IntPtr cPtr) {
     MarkupOperator SrcObject = (MarkupOperator)FindCachedObject(cPtr);
-    Type _dotnetResult = (Type)(SrcObject.Type());
-    return _dotnetResult;
+    return SrcObject.Type();
   }
 
   [MonoPInvokeCallbackAttribute(typeof(MarkupOperatorDelegate_23))]
   static bool Director23(IntPtr cPtr) {
     MarkupOperator SrcObject = (MarkupOperator)FindCachedObject(cPtr);
-    bool _dotnetResult = (bool)(SrcObject.Empty());
-    return _dotnetResult;
+    return SrcObject.Empty();
   }
 
   [MonoPInvokeCallbackAttribute(typeof(MarkupOperatorDelegate_24))]

@@ -287,50 +287,43 @@ public class RelativeOrbitOperator : RALTERIX.Operator {
   [MonoPInvokeCallback(typeof(RelativeOrbitOperatorDelegate_1))]
   private static bool Director1(System.IntPtr cPtr, System.IntPtr in_state) {
     RelativeOrbitOperator obj = (RelativeOrbitOperator) RALTERIX.Operator.FindCachedObject(cPtr);
-    bool result = obj.OnMouseDown(new RALTERIX.MouseState(in_state, false));
-    return result;
+    return obj.OnMouseDown(new RALTERIX.MouseState(in_state, false));
   }
 
   [MonoPInvokeCallback(typeof(RelativeOrbitOperatorDelegate_2))]
   private static bool Director2(System.IntPtr cPtr, System.IntPtr in_state) {
     RelativeOrbitOperator obj = (RelativeOrbitOperator) RALTERIX.Operator.FindCachedObject(cPtr);
-    bool result = obj.OnMouseUp(new RALTERIX.MouseState(in_state, false));
-    return result;
+    return obj.OnMouseUp(new RALTERIX.MouseState(in_state, false));
   }
 
   [MonoPInvokeCallback(typeof(RelativeOrbitOperatorDelegate_3))]
   private static bool Director3(System.IntPtr cPtr, System.IntPtr in_state) {
     RelativeOrbitOperator obj = (RelativeOrbitOperator) RALTERIX.Operator.FindCachedObject(cPtr);
-    bool result = obj.OnMouseMove(new RALTERIX.MouseState(in_state, false));
-    return result;
+    return obj.OnMouseMove(new RALTERIX.MouseState(in_state, false));
   }
 
   [MonoPInvokeCallback(typeof(RelativeOrbitOperatorDelegate_4))]
   private static bool Director4(System.IntPtr cPtr, System.IntPtr in_state) {
     RelativeOrbitOperator obj = (RelativeOrbitOperator) RALTERIX.Operator.FindCachedObject(cPtr);
-    bool result = obj.OnTouchDown(new RALTERIX.TouchState(in_state, false));
-    return result;
+    return obj.OnTouchDown(new RALTERIX.TouchState(in_state, false));
   }
 
   [MonoPInvokeCallback(typeof(RelativeOrbitOperatorDelegate_5))]
   private static bool Director5(System.IntPtr cPtr, System.IntPtr in_state) {
     RelativeOrbitOperator obj = (RelativeOrbitOperator) RALTERIX.Operator.FindCachedObject(cPtr);
-    bool result = obj.OnTouchUp(new RALTERIX.TouchState(in_state, false));
-    return result;
+    return obj.OnTouchUp(new RALTERIX.TouchState(in_state, false));
   }
 
   [MonoPInvokeCallback(typeof(RelativeOrbitOperatorDelegate_6))]
   private static bool Director6(System.IntPtr cPtr, System.IntPtr in_state) {
     RelativeOrbitOperator obj = (RelativeOrbitOperator) RALTERIX.Operator.FindCachedObject(cPtr);
-    bool result = obj.OnTouchMove(new RALTERIX.TouchState(in_state, false));
-    return result;
+    return obj.OnTouchMove(new RALTERIX.TouchState(in_state, false));
   }
 
   [MonoPInvokeCallback(typeof(RelativeOrbitOperatorDelegate_7))]
   private static RALTERIX.Type Director7(System.IntPtr cPtr) {
     RelativeOrbitOperator obj = (RelativeOrbitOperator) RALTERIX.Operator.FindCachedObject(cPtr);
-    RALTERIX.Type result = obj.ObjectType();
-    return result;
+    return obj.ObjectType();
   }
 
   [MonoPInvokeCallback(typeof(RelativeOrbitOperatorDelegate_8))]
@@ -342,57 +335,49 @@ public class RelativeOrbitOperator : RALTERIX.Operator {
   [MonoPInvokeCallback(typeof(RelativeOrbitOperatorDelegate_9))]
   private static bool Director9(System.IntPtr cPtr, System.IntPtr in_that) {
     RelativeOrbitOperator obj = (RelativeOrbitOperator) RALTERIX.Operator.FindCachedObject(cPtr);
-    bool result = obj.Equals(new RALTERIX.Operator(in_that, false));
-    return result;
+    return obj.Equals(new RALTERIX.Operator(in_that, false));
   }
 
   [MonoPInvokeCallback(typeof(RelativeOrbitOperatorDelegate_10))]
   private static bool Director10(System.IntPtr cPtr, System.IntPtr in_state) {
     RelativeOrbitOperator obj = (RelativeOrbitOperator) RALTERIX.Operator.FindCachedObject(cPtr);
-    bool result = obj.OnMouseWheel(new RALTERIX.MouseState(in_state, false));
-    return result;
+    return obj.OnMouseWheel(new RALTERIX.MouseState(in_state, false));
   }
 
   [MonoPInvokeCallback(typeof(RelativeOrbitOperatorDelegate_11))]
   private static bool Director11(System.IntPtr cPtr, System.IntPtr in_state) {
     RelativeOrbitOperator obj = (RelativeOrbitOperator) RALTERIX.Operator.FindCachedObject(cPtr);
-    bool result = obj.OnMouseEnter(new RALTERIX.MouseState(in_state, false));
-    return result;
+    return obj.OnMouseEnter(new RALTERIX.MouseState(in_state, false));
   }
 
   [MonoPInvokeCallback(typeof(RelativeOrbitOperatorDelegate_12))]
   private static bool Director12(System.IntPtr cPtr, System.IntPtr in_state) {
     RelativeOrbitOperator obj = (RelativeOrbitOperator) RALTERIX.Operator.FindCachedObject(cPtr);
-    bool result = obj.OnMouseLeave(new RALTERIX.MouseState(in_state, false));
-    return result;
+    return obj.OnMouseLeave(new RALTERIX.MouseState(in_state, false));
   }
 
   [MonoPInvokeCallback(typeof(RelativeOrbitOperatorDelegate_13))]
   private static bool Director13(System.IntPtr cPtr, System.IntPtr in_state) {
     RelativeOrbitOperator obj = (RelativeOrbitOperator) RALTERIX.Operator.FindCachedObject(cPtr);
-    bool result = obj.OnKeyDown(new RALTERIX.KeyboardState(in_state, false));
-    return result;
+    return obj.OnKeyDown(new RALTERIX.KeyboardState(in_state, false));
   }
 
   [MonoPInvokeCallback(typeof(RelativeOrbitOperatorDelegate_14))]
   private static bool Director14(System.IntPtr cPtr, System.IntPtr in_state) {
     RelativeOrbitOperator obj = (RelativeOrbitOperator) RALTERIX.Operator.FindCachedObject(cPtr);
-    bool result = obj.OnKeyUp(new RALTERIX.KeyboardState(in_state, false));
-    return result;
+    return obj.OnKeyUp(new RALTERIX.KeyboardState(in_state, false));
   }
 
   [MonoPInvokeCallback(typeof(RelativeOrbitOperatorDelegate_15))]
   private static bool Director15(System.IntPtr cPtr, string in_text) {
     RelativeOrbitOperator obj = (RelativeOrbitOperator) RALTERIX.Operator.FindCachedObject(cPtr);
-    bool result = obj.OnTextInput(in_text);
-    return result;
+    return obj.OnTextInput(in_text);
   }
 
   [MonoPInvokeCallback(typeof(RelativeOrbitOperatorDelegate_16))]
   private static bool Director16(System.IntPtr cPtr, System.IntPtr in_event) {
     RelativeOrbitOperator obj = (RelativeOrbitOperator) RALTERIX.Operator.FindCachedObject(cPtr);
-    bool result = obj.OnTimerTick(new RALTERIX.TimerTickEvent(in_event, false));
-    return result;
+    return obj.OnTimerTick(new RALTERIX.TimerTickEvent(in_event, false));
   }
 
   [MonoPInvokeCallback(typeof(RelativeOrbitOperatorDelegate_17))]
@@ -422,22 +407,19 @@ public class RelativeOrbitOperator : RALTERIX.Operator {
   [MonoPInvokeCallback(typeof(RelativeOrbitOperatorDelegate_21))]
   private static bool Director21(System.IntPtr cPtr, System.IntPtr in_state) {
     RelativeOrbitOperator obj = (RelativeOrbitOperator) RALTERIX.Operator.FindCachedObject(cPtr);
-    bool result = obj.IsMouseTriggered(new RALTERIX.MouseState(in_state, false));
-    return result;
+    return obj.IsMouseTriggered(new RALTERIX.MouseState(in_state, false));
   }
 
   [MonoPInvokeCallback(typeof(RelativeOrbitOperatorDelegate_22))]
   private static RALTERIX.Type Director22(System.IntPtr cPtr) {
     RelativeOrbitOperator obj = (RelativeOrbitOperator) RALTERIX.Operator.FindCachedObject(cPtr);
-    RALTERIX.Type result = obj.Type();
-    return result;
+    return obj.Type();
   }
 
   [MonoPInvokeCallback(typeof(RelativeOrbitOperatorDelegate_23))]
   private static bool Director23(System.IntPtr cPtr) {
     RelativeOrbitOperator obj = (RelativeOrbitOperator) RALTERIX.Operator.FindCachedObject(cPtr);
-    bool result = obj.Empty();
-    return result;
+    return obj.Empty();
   }
 
   [MonoPInvokeCallback(typeof(RelativeOrbitOperatorDelegate_24))]

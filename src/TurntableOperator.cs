@@ -315,64 +315,56 @@ public class TurntableOperator : Operator {
   [MonoPInvokeCallbackAttribute (typeof(TurntableOperatorDelegate_1))]
   private static bool Director1(IntPtr cPtr, IntPtr in_state){
     TurntableOperator cs_obj_ptr = (TurntableOperator)Operator.FindCachedObject(cPtr);
-    bool tmp_bool = cs_obj_ptr.OnMouseDown(new MouseState(in_state, false));
-    return tmp_bool;
+    return cs_obj_ptr.OnMouseDown(new MouseState(in_state, false));
   }
 
   private static System.Type[] methodTypes2 = new System.Type[] {typeof(MouseState)};
   [MonoPInvokeCallbackAttribute (typeof(TurntableOperatorDelegate_2))]
   private static bool Director2(IntPtr cPtr, IntPtr in_state){
     TurntableOperator cs_obj_ptr = (TurntableOperator)Operator.FindCachedObject(cPtr);
-    bool tmp_bool = cs_obj_ptr.OnMouseUp(new MouseState(in_state, false));
-    return tmp_bool;
+    return cs_obj_ptr.OnMouseUp(new MouseState(in_state, false));
   }
 
   private static System.Type[] methodTypes3 = new System.Type[] {typeof(MouseState)};
   [MonoPInvokeCallbackAttribute (typeof(TurntableOperatorDelegate_3))]
   private static bool Director3(IntPtr cPtr, IntPtr in_state){
     TurntableOperator cs_obj_ptr = (TurntableOperator)Operator.FindCachedObject(cPtr);
-    bool tmp_bool = cs_obj_ptr.OnMouseMove(new MouseState(in_state, false));
-    return tmp_bool;
+    return cs_obj_ptr.OnMouseMove(new MouseState(in_state, false));
   }
 
   private static System.Type[] methodTypes4 = new System.Type[] {typeof(MouseState)};
   [MonoPInvokeCallbackAttribute (typeof(TurntableOperatorDelegate_4))]
   private static bool Director4(IntPtr cPtr, IntPtr in_state){
     TurntableOperator cs_obj_ptr = (TurntableOperator)Operator.FindCachedObject(cPtr);
-    bool tmp_bool = cs_obj_ptr.OnMouseWheel(new MouseState(in_state, false));
-    return tmp_bool;
+    return cs_obj_ptr.OnMouseWheel(new MouseState(in_state, false));
   }
 
   private static System.Type[] methodTypes5 = new System.Type[] {typeof(TouchState)};
   [MonoPInvokeCallbackAttribute (typeof(TurntableOperatorDelegate_5))]
   private static bool Director5(IntPtr cPtr, IntPtr in_state){
     TurntableOperator cs_obj_ptr = (TurntableOperator)Operator.FindCachedObject(cPtr);
-    bool tmp_bool = cs_obj_ptr.OnTouchDown(new TouchState(in_state, false));
-    return tmp_bool;
+    return cs_obj_ptr.OnTouchDown(new TouchState(in_state, false));
   }
 
   private static System.Type[] methodTypes6 = new System.Type[] {typeof(TouchState)};
   [MonoPInvokeCallbackAttribute (typeof(TurntableOperatorDelegate_6))]
   private static bool Director6(IntPtr cPtr, IntPtr in_state){
     TurntableOperator cs_obj_ptr = (TurntableOperator)Operator.FindCachedObject(cPtr);
-    bool tmp_bool = cs_obj_ptr.OnTouchUp(new TouchState(in_state, false));
-    return tmp_bool;
+    return cs_obj_ptr.OnTouchUp(new TouchState(in_state, false));
   }
 
   private static System.Type[] methodTypes7 = new System.Type[] {typeof(TouchState)};
   [MonoPInvokeCallbackAttribute (typeof(TurntableOperatorDelegate_7))]
   private static bool Director7(IntPtr cPtr, IntPtr in_state){
     TurntableOperator cs_obj_ptr = (TurntableOperator)Operator.FindCachedObject(cPtr);
-    bool tmp_bool = cs_obj_ptr.OnTouchMove(new TouchState(in_state, false));
-    return tmp_bool;
+    return cs_obj_ptr.OnTouchMove(new TouchState(in_state, false));
   }
 
   private static System.Type[] methodTypes8 = new System.Type[] {};
   [MonoPInvokeCallbackAttribute (typeof(TurntableOperatorDelegate_8))]
   private static Type Director8(IntPtr cPtr){
     TurntableOperator cs_obj_ptr = (TurntableOperator)Operator.FindCachedObject(cPtr);
-    Type tmp_Type = cs_obj_ptr.ObjectType();
-    return tmp_Type;
+    return cs_obj_ptr.ObjectType();
   }
 
   private static System.Type[] methodTypes9 = new System.Type[] {typeof(Operator)};
@@ -386,56 +378,49 @@ public class TurntableOperator : Operator {
   [MonoPInvokeCallbackAttribute (typeof(TurntableOperatorDelegate_10))]
   private static bool Director10(IntPtr cPtr, IntPtr in_that){
     TurntableOperator cs_obj_ptr = (TurntableOperator)Operator.FindCachedObject(cPtr);
-    bool tmp_bool = cs_obj_ptr.Equals(new Operator(in_that, false));
-    return tmp_bool;
+    return cs_obj_ptr.Equals(new Operator(in_that, false));
   }
 
   private static System.Type[] methodTypes11 = new System.Type[] {typeof(MouseState)};
   [MonoPInvokeCallbackAttribute (typeof(TurntableOperatorDelegate_11))]
   private static bool Director11(IntPtr cPtr, IntPtr in_state){
     TurntableOperator cs_obj_ptr = (TurntableOperator)Operator.FindCachedObject(cPtr);
-    bool tmp_bool = cs_obj_ptr.OnMouseEnter(new MouseState(in_state, false));
-    return tmp_bool;
+    return cs_obj_ptr.OnMouseEnter(new MouseState(in_state, false));
   }
 
   private static System.Type[] methodTypes12 = new System.Type[] {typeof(MouseState)};
   [MonoPInvokeCallbackAttribute (typeof(TurntableOperatorDelegate_12))]
   private static bool Director12(IntPtr cPtr, IntPtr in_state){
     TurntableOperator cs_obj_ptr = (TurntableOperator)Operator.FindCachedObject(cPtr);
-    bool tmp_bool = cs_obj_ptr.OnMouseLeave(new MouseState(in_state, false));
-    return tmp_bool;
+    return cs_obj_ptr.OnMouseLeave(new MouseState(in_state, false));
   }
 
   private static System.Type[] methodTypes13 = new System.Type[] {typeof(KeyboardState)};
   [MonoPInvokeCallbackAttribute (typeof(TurntableOperatorDelegate_13))]
   private static bool Director13(IntPtr cPtr, IntPtr in_state){
     TurntableOperator cs_obj_ptr = (TurntableOperator)Operator.FindCachedObject(cPtr);
-    bool tmp_bool = cs_obj_ptr.OnKeyDown(new KeyboardState(in_state, false));
-    return tmp_bool;
+    return cs_obj_ptr.OnKeyDown(new KeyboardState(in_state, false));
   }
 
   private static System.Type[] methodTypes14 = new System.Type[] {typeof(KeyboardState)};
   [MonoPInvokeCallbackAttribute (typeof(TurntableOperatorDelegate_14))]
   private static bool Director14(IntPtr cPtr, IntPtr in_state){
     TurntableOperator cs_obj_ptr = (TurntableOperator)Operator.FindCachedObject(cPtr);
-    bool tmp_bool = cs_obj_ptr.OnKeyUp(new KeyboardState(in_state, false));
-    return tmp_bool;
+    return cs_obj_ptr.OnKeyUp(new KeyboardState(in_state, false));
   }
 
   private static System.Type[] methodTypes15 = new System.Type[] {typeof(string)};
   [MonoPInvokeCallbackAttribute (typeof(TurntableOperatorDelegate_15))]
   private static bool Director15(IntPtr cPtr, string in_text){
     TurntableOperator cs_obj_ptr = (TurntableOperator)Operator.FindCachedObject(cPtr);
-    bool tmp_bool = cs_obj_ptr.OnTextInput(in_text);
-    return tmp_bool;
+    return cs_obj_ptr.OnTextInput(in_text);
   }
 
   private static System.Type[] methodTypes16 = new System.Type[] {typeof(TimerTickEvent)};
   [MonoPInvokeCallbackAttribute (typeof(TurntableOperatorDelegate_16))]
   private static bool Director16(IntPtr cPtr, IntPtr in_event){
     TurntableOperator cs_obj_ptr = (TurntableOperator)Operator.FindCachedObject(cPtr);
-    bool tmp_bool = cs_obj_ptr.OnTimerTick(new TimerTickEvent(in_event, false));
-    return tmp_bool;
+    return cs_obj_ptr.OnTimerTick(new TimerTickEvent(in_event, false));
   }
 
   private static System.Type[] methodTypes17 = new System.Type[] {};
@@ -470,24 +455,21 @@ public class TurntableOperator : Operator {
   [MonoPInvokeCallbackAttribute (typeof(TurntableOperatorDelegate_21))]
   private static bool Director21(IntPtr cPtr, IntPtr in_state){
     TurntableOperator cs_obj_ptr = (TurntableOperator)Operator.FindCachedObject(cPtr);
-    bool tmp_bool = cs_obj_ptr.IsMouseTriggered(new MouseState(in_state, false));
-    return tmp_bool;
+    return cs_obj_ptr.IsMouseTriggered(new MouseState(in_state, false));
   }
 
   private static System.Type[] methodTypes22 = new System.Type[] {};
   [MonoPInvokeCallbackAttribute (typeof(TurntableOperatorDelegate_22))]
   private static Type Director22(IntPtr cPtr){
     TurntableOperator cs_obj_ptr = (TurntableOperator)Operator.FindCachedObject(cPtr);
-    Type tmp_Type = cs_obj_ptr.Type();
-    return tmp_Type;
+    return cs_obj_ptr.Type();
   }
 
   private static System.Type[] methodTypes23 = new System.Type[] {};
   [MonoPInvokeCallbackAttribute (typeof(TurntableOperatorDelegate_23))]
   private static bool Director23(IntPtr cPtr){
     TurntableOperator cs_obj_ptr = (TurntableOperator)Operator.FindCachedObject(cPtr);
-    bool tmp_bool = cs_obj_ptr.Empty();
-    return tmp_bool;
+    return cs_obj_ptr.Empty();
   }
 
   private static System.Type[] methodTypes24 = new System.Type[] {};
