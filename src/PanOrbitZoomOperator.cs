@@ -390,57 +390,43 @@ throw RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIXPendingException.Get();
   [MonoPInvokeCallback(typeof(PanOrbitZoomOperatorDelegate_1))]
   private static bool Director1(IntPtr cPtr, IntPtr in_state) {
     PanOrbitZoomOperator obj = (PanOrbitZoomOperator) Operator.FindCachedObject(cPtr);
-    System.Boolean ret_bool;
-    ret_bool = obj.OnMouseDown(new RALTERIX.MouseState(in_state, false));
-    return ret_bool;
+    return obj.OnMouseDown(new RALTERIX.MouseState(in_state, false));
   }
 
   [MonoPInvokeCallback(typeof(PanOrbitZoomOperatorDelegate_2))]
   private static bool Director2(IntPtr cPtr, IntPtr in_state) {
     PanOrbitZoomOperator obj = (PanOrbitZoomOperator) Operator.FindCachedObject(cPtr);
-    System.Boolean ret_bool;
-    ret_bool = obj.OnMouseUp(new RALTERIX.MouseState(in_state, false));
-    return ret_bool;
+    return obj.OnMouseUp(new RALTERIX.MouseState(in_state, false));
   }
 
   [MonoPInvokeCallback(typeof(PanOrbitZoomOperatorDelegate_3))]
   private static bool Director3(IntPtr cPtr, IntPtr in_state) {
     PanOrbitZoomOperator obj = (PanOrbitZoomOperator) Operator.FindCachedObject(cPtr);
-    System.Boolean ret_bool;
-    ret_bool = obj.OnMouseMove(new RALTERIX.MouseState(in_state, false));
-    return ret_bool;
+    return obj.OnMouseMove(new RALTERIX.MouseState(in_state, false));
   }
 
   [MonoPInvokeCallback(typeof(PanOrbitZoomOperatorDelegate_4))]
   private static bool Director4(IntPtr cPtr, IntPtr in_state) {
     PanOrbitZoomOperator obj = (PanOrbitZoomOperator) Operator.FindCachedObject(cPtr);
-    System.Boolean ret_bool;
-    ret_bool = obj.OnTouchDown(new RALTERIX.TouchState(in_state, false));
-    return ret_bool;
+    return obj.OnTouchDown(new RALTERIX.TouchState(in_state, false));
   }
 
   [MonoPInvokeCallback(typeof(PanOrbitZoomOperatorDelegate_5))]
   private static bool Director5(IntPtr cPtr, IntPtr in_state) {
     PanOrbitZoomOperator obj = (PanOrbitZoomOperator) Operator.FindCachedObject(cPtr);
-    System.Boolean ret_bool;
-    ret_bool = obj.OnTouchUp(new RALTERIX.TouchState(in_state, false));
-    return ret_bool;
+    return obj.OnTouchUp(new RALTERIX.TouchState(in_state, false));
   }
 
   [MonoPInvokeCallback(typeof(PanOrbitZoomOperatorDelegate_6))]
   private static bool Director6(IntPtr cPtr, IntPtr in_state) {
     PanOrbitZoomOperator obj = (PanOrbitZoomOperator) Operator.FindCachedObject(cPtr);
-    System.Boolean ret_bool;
-    ret_bool = obj.OnTouchMove(new RALTERIX.TouchState(in_state, false));
-    return ret_bool;
+    return obj.OnTouchMove(new RALTERIX.TouchState(in_state, false));
   }
 
   [MonoPInvokeCallback(typeof(PanOrbitZoomOperatorDelegate_7))]
   private static Type Director7(IntPtr cPtr) {
     PanOrbitZoomOperator obj = (PanOrbitZoomOperator) Operator.FindCachedObject(cPtr);
-    Type ret_type;
-    ret_type = obj.ObjectType();
-    return ret_type;
+    return obj.ObjectType();
   }
 
   [MonoPInvokeCallback(typeof(PanOrbitZoomOperatorDelegate_8))]
@@ -452,65 +438,49 @@ throw RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIXPendingException.Get();
   [MonoPInvokeCallback(typeof(PanOrbitZoomOperatorDelegate_9))]
   private static bool Director9(IntPtr cPtr, IntPtr in_that) {
     PanOrbitZoomOperator obj = (PanOrbitZoomOperator) Operator.FindCachedObject(cPtr);
-    System.Boolean ret_bool;
-    ret_bool = obj.Equals(new RALTERIX.Operator(in_that, false));
-    return ret_bool;
+    return obj.Equals(new RALTERIX.Operator(in_that, false));
   }
 
   [MonoPInvokeCallback(typeof(PanOrbitZoomOperatorDelegate_10))]
   private static bool Director10(IntPtr cPtr, IntPtr in_state) {
     PanOrbitZoomOperator obj = (PanOrbitZoomOperator) Operator.FindCachedObject(cPtr);
-    System.Boolean ret_bool;
-    ret_bool = obj.OnMouseWheel(new RALTERIX.MouseState(in_state, false));
-    return ret_bool;
+    return obj.OnMouseWheel(new RALTERIX.MouseState(in_state, false));
   }
 
   [MonoPInvokeCallback(typeof(PanOrbitZoomOperatorDelegate_11))]
   private static bool Director11(IntPtr cPtr, IntPtr in_state) {
     PanOrbitZoomOperator obj = (PanOrbitZoomOperator) Operator.FindCachedObject(cPtr);
-    System.Boolean ret_bool;
-    ret_bool = obj.OnMouseEnter(new RALTERIX.MouseState(in_state, false));
-    return ret_bool;
+    return obj.OnMouseEnter(new RALTERIX.MouseState(in_state, false));
   }
 
   [MonoPInvokeCallback(typeof(PanOrbitZoomOperatorDelegate_12))]
   private static bool Director12(IntPtr cPtr, IntPtr in_state) {
     PanOrbitZoomOperator obj = (PanOrbitZoomOperator) Operator.FindCachedObject(cPtr);
-    System.Boolean ret_bool;
-    ret_bool = obj.OnMouseLeave(new RALTERIX.MouseState(in_state, false));
-    return ret_bool;
+    return obj.OnMouseLeave(new RALTERIX.MouseState(in_state, false));
   }
 
   [MonoPInvokeCallback(typeof(PanOrbitZoomOperatorDelegate_13))]
   private static bool Director13(IntPtr cPtr, IntPtr in_state) {
     PanOrbitZoomOperator obj = (PanOrbitZoomOperator) Operator.FindCachedObject(cPtr);
-    System.Boolean ret_bool;
-    ret_bool = obj.OnKeyDown(new RALTERIX.KeyboardState(in_state, false));
-    return ret_bool;
+    return obj.OnKeyDown(new RALTERIX.KeyboardState(in_state, false));
   }
 
   [MonoPInvokeCallback(typeof(PanOrbitZoomOperatorDelegate_14))]
   private static bool Director14(IntPtr cPtr, IntPtr in_state) {
     PanOrbitZoomOperator obj = (PanOrbitZoomOperator) Operator.FindCachedObject(cPtr);
-    System.Boolean ret_bool;
-    ret_bool = obj.OnKeyUp(new RALTERIX.KeyboardState(in_state, false));
-    return ret_bool;
+    return obj.OnKeyUp(new RALTERIX.KeyboardState(in_state, false));
   }
 
   [MonoPInvokeCallback(typeof(PanOrbitZoomOperatorDelegate_15))]
   private static bool Director15(IntPtr cPtr, string  in_text) {
     PanOrbitZoomOperator obj = (PanOrbitZoomOperator) Operator.FindCachedObject(cPtr);
-    System.Boolean ret_bool;
-    ret_bool = obj.OnTextInput(in_text);
-    return ret_bool;
+    return obj.OnTextInput(in_text);
   }
 
   [MonoPInvokeCallback(typeof(PanOrbitZoomOperatorDelegate_16))]
   private static bool Director16(IntPtr cPtr, IntPtr in_event) {
     PanOrbitZoomOperator obj = (PanOrbitZoomOperator) Operator.FindCachedObject(cPtr);
-    System.Boolean ret_bool;
-    ret_bool = obj.OnTimerTick(new RALTERIX.TimerTickEvent(in_event, false));
-    return ret_bool;
+    return obj.OnTimerTick(new RALTERIX.TimerTickEvent(in_event, false));
   }
 
   [MonoPInvokeCallback(typeof(PanOrbitZoomOperatorDelegate_17))]
@@ -540,25 +510,19 @@ throw RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIXPendingException.Get();
   [MonoPInvokeCallback(typeof(PanOrbitZoomOperatorDelegate_21))]
   private static bool Director21(IntPtr cPtr, IntPtr in_state) {
     PanOrbitZoomOperator obj = (PanOrbitZoomOperator) Operator.FindCachedObject(cPtr);
-    System.Boolean ret_bool;
-    ret_bool = obj.IsMouseTriggered(new RALTERIX.MouseState(in_state, false));
-    return ret_bool;
+    return obj.IsMouseTriggered(new RALTERIX.MouseState(in_state, false));
   }
 
   [MonoPInvokeCallback(typeof(PanOrbitZoomOperatorDelegate_22))]
   private static Type Director22(IntPtr cPtr) {
     PanOrbitZoomOperator obj = (PanOrbitZoomOperator) Operator.FindCachedObject(cPtr);
-    Type ret_type;
-    ret_type = obj.Type();
-    return ret_type;
+    return obj.Type();
   }
 
   [MonoPInvokeCallback(typeof(PanOrbitZoomOperatorDelegate_23))]
   private static bool Director23(IntPtr cPtr) {
     PanOrbitZoomOperator obj = (PanOrbitZoomOperator) Operator.FindCachedObject(cPtr);
-    System.Boolean ret_bool;
-    ret_bool = obj.Empty();
-    return ret_bool;
+    return obj.Empty();
   }
 
   [MonoPInvokeCallback(typeof(PanOrbitZoomOperatorDelegate_24))]
