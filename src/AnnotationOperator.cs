@@ -68,26 +68,26 @@ public class AnnotationOperator : Operator {
       }
     }
     public AnnotationInsertedEvent () : this(System.IntPtr.Zero, false) {
-      System.IntPtr modCPtr = RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIX_AnnotationOperator_AnnotationInsertedEvent_AnnotationInsertedEvent_0();
-      base.rebind(modCPtr, true);
+      System.IntPtr cPtr = RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIX_AnnotationOperator_AnnotationInsertedEvent_AnnotationInsertedEvent_0();
+      base.rebind(cPtr, true);
       DirectorConnect();
       if (RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIXPendingException.Pending) throw RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIXPendingException.Get();
     }
     public AnnotationInsertedEvent (RALTERIX.SegmentKey in_text_key, RALTERIX.View in_view) : this(System.IntPtr.Zero, false) {
-      System.IntPtr modCPtr = RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIX_AnnotationOperator_AnnotationInsertedEvent_AnnotationInsertedEvent_1(RALTERIX.SegmentKey.getCPtr(in_text_key, false), RALTERIX.View.getCPtr(in_view, false));
-      base.rebind(modCPtr, true);
+      System.IntPtr cPtr = RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIX_AnnotationOperator_AnnotationInsertedEvent_AnnotationInsertedEvent_1(RALTERIX.SegmentKey.getCPtr(in_text_key, false), RALTERIX.View.getCPtr(in_view, false));
+      base.rebind(cPtr, true);
       DirectorConnect();
       if (RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIXPendingException.Pending) throw RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIXPendingException.Get();
     }
     public AnnotationInsertedEvent (RALTERIX.Event in_event) : this(System.IntPtr.Zero, false) {
-      System.IntPtr modCPtr = RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIX_AnnotationOperator_AnnotationInsertedEvent_AnnotationInsertedEvent_2(RALTERIX.Event.getCPtr(in_event, false));
-      base.rebind(modCPtr, true);
+      System.IntPtr cPtr = RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIX_AnnotationOperator_AnnotationInsertedEvent_AnnotationInsertedEvent_2(RALTERIX.Event.getCPtr(in_event, false));
+      base.rebind(cPtr, true);
       DirectorConnect();
       if (RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIXPendingException.Pending) throw RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIXPendingException.Get();
     }
     public AnnotationInsertedEvent (RALTERIX.AnnotationOperator.AnnotationInsertedEvent in_that) : this(System.IntPtr.Zero, false) {
-      System.IntPtr modCPtr = RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIX_AnnotationOperator_AnnotationInsertedEvent_AnnotationInsertedEvent_3(RALTERIX.Event.getCPtr(in_that, false));
-      base.rebind(modCPtr, true);
+      System.IntPtr cPtr = RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIX_AnnotationOperator_AnnotationInsertedEvent_AnnotationInsertedEvent_3(RALTERIX.Event.getCPtr(in_that, false));
+      base.rebind(cPtr, true);
       DirectorConnect();
       if (RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIXPendingException.Pending) throw RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIXPendingException.Get();
     }
@@ -147,37 +147,37 @@ public class AnnotationOperator : Operator {
   }
   private static RemoveCacheItemDelegate removeCacheItemDelegate = new RemoveCacheItemDelegate(RALTERIX.Operator.RemoveCachedObject);
   public AnnotationOperator (RALTERIX.MouseButtons in_mouse_trigger, RALTERIX.ModifierKeys in_modifier_trigger) : this(System.IntPtr.Zero, false) {
-    System.IntPtr __this__ = RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIX_AnnotationOperator_AnnotationOperator_0_0(ref in_mouse_trigger, ref in_modifier_trigger, IsUserDerived());
-    System.IntPtr modCPtr = RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIX_AnnotationOperator_bindingPtrGet(__this__);
-    cptr = new System.Runtime.InteropServices.HandleRef(this, modCPtr);
-    sptr = new System.Runtime.InteropServices.HandleRef(this, __this__);
+    System.IntPtr sPtr = RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIX_AnnotationOperator_AnnotationOperator_0_0(ref in_mouse_trigger, ref in_modifier_trigger, IsUserDerived());
+    System.IntPtr cPtr = RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIX_AnnotationOperator_bindingPtrGet(sPtr);
+    cptr = new System.Runtime.InteropServices.HandleRef(this, cPtr);
+    sptr = new System.Runtime.InteropServices.HandleRef(this, sPtr);
     cMemOwn = true;
     DirectorConnect();
     if (RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIXPendingException.Pending) throw RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIXPendingException.Get();
   }
   public AnnotationOperator (RALTERIX.MouseButtons in_mouse_trigger) : this(System.IntPtr.Zero, false) {
-    System.IntPtr __this__ = RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIX_AnnotationOperator_AnnotationOperator_0_1(ref in_mouse_trigger, IsUserDerived());
-    System.IntPtr modCPtr = RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIX_AnnotationOperator_bindingPtrGet(__this__);
-    cptr = new System.Runtime.InteropServices.HandleRef(this, modCPtr);
-    sptr = new System.Runtime.InteropServices.HandleRef(this, __this__);
+    System.IntPtr sPtr = RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIX_AnnotationOperator_AnnotationOperator_0_1(ref in_mouse_trigger, IsUserDerived());
+    System.IntPtr cPtr = RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIX_AnnotationOperator_bindingPtrGet(sPtr);
+    cptr = new System.Runtime.InteropServices.HandleRef(this, cPtr);
+    sptr = new System.Runtime.InteropServices.HandleRef(this, sPtr);
     cMemOwn = true;
     DirectorConnect();
     if (RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIXPendingException.Pending) throw RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIXPendingException.Get();
   }
   public AnnotationOperator () : this(System.IntPtr.Zero, false) {
-    System.IntPtr __this__ = RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIX_AnnotationOperator_AnnotationOperator_0_2(IsUserDerived());
-    System.IntPtr modCPtr = RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIX_AnnotationOperator_bindingPtrGet(__this__);
-    cptr = new System.Runtime.InteropServices.HandleRef(this, modCPtr);
-    sptr = new System.Runtime.InteropServices.HandleRef(this, __this__);
+    System.IntPtr sPtr = RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIX_AnnotationOperator_AnnotationOperator_0_2(IsUserDerived());
+    System.IntPtr cPtr = RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIX_AnnotationOperator_bindingPtrGet(sPtr);
+    cptr = new System.Runtime.InteropServices.HandleRef(this, cPtr);
+    sptr = new System.Runtime.InteropServices.HandleRef(this, sPtr);
     cMemOwn = true;
     DirectorConnect();
     if (RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIXPendingException.Pending) throw RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIXPendingException.Get();
   }
   public AnnotationOperator (RALTERIX.AnnotationOperator in_that) : this(System.IntPtr.Zero, false) {
-    System.IntPtr __this__ = RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIX_AnnotationOperator_AnnotationOperator_1(RALTERIX.AnnotationOperator.getCPtr(in_that, false), IsUserDerived());
-    System.IntPtr modCPtr = RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIX_AnnotationOperator_bindingPtrGet(__this__);
-    cptr = new System.Runtime.InteropServices.HandleRef(this, modCPtr);
-    sptr = new System.Runtime.InteropServices.HandleRef(this, __this__);
+    System.IntPtr sPtr = RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIX_AnnotationOperator_AnnotationOperator_1(RALTERIX.AnnotationOperator.getCPtr(in_that, false), IsUserDerived());
+    System.IntPtr cPtr = RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIX_AnnotationOperator_bindingPtrGet(sPtr);
+    cptr = new System.Runtime.InteropServices.HandleRef(this, cPtr);
+    sptr = new System.Runtime.InteropServices.HandleRef(this, sPtr);
     cMemOwn = true;
     DirectorConnect();
     if (RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIXPendingException.Pending) throw RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIXPendingException.Get();
@@ -189,9 +189,9 @@ public class AnnotationOperator : Operator {
       RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIX_AnnotationOperator_GetName(this.cptr, out retHandlePtr);
     else
       RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIX_AnnotationOperator_ExplicitGetName(this.cptr, out retHandlePtr);
-    InternalString retStrSafeHandle = new InternalString(retHandlePtr, true);
-    ret = retStrSafeHandle.ToString();
-    retStrSafeHandle.Dispose();
+    InternalString retStr = new InternalString(retHandlePtr, true);
+    ret = retStr.ToString();
+    retStr.Dispose();
     if (RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIXPendingException.Pending) throw RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIXPendingException.Get();
     return ret;
   }
@@ -280,9 +280,9 @@ public class AnnotationOperator : Operator {
     string ret;
     System.IntPtr retHandlePtr;
     RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIX_AnnotationOperator_GetBackgroundShape(this.cptr, out retHandlePtr);
-    InternalString retStrSafeHandle = new InternalString(retHandlePtr, true);
-    ret = retStrSafeHandle.ToString();
-    retStrSafeHandle.Dispose();
+    InternalString retStr = new InternalString(retHandlePtr, true);
+    ret = retStr.ToString();
+    retStr.Dispose();
     if (RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIXPendingException.Pending) throw RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIXPendingException.Get();
     return ret;
   }

@@ -41,10 +41,10 @@ public class CuttingSectionOperator : SelectOperator
     }
 
 	public CuttingSectionOperator(MouseButtons in_mouse_trigger, ModifierKeys in_modifier_trigger) : this(IntPtr.Zero, false) {
-				IntPtr tmpcPtr = RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIX_CuttingSectionOperator_CuttingSectionOperator_0_0(ref in_mouse_trigger, ref in_modifier_trigger, IsUserDerived());
-				IntPtr tmpptr = RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIX_CuttingSectionOperator_bindingPtrGet(tmpcPtr);
-				cptr = new HandleRef(this, tmpptr);
-				sptr = new HandleRef(this, tmpcPtr);
+				IntPtr tmpsptr = RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIX_CuttingSectionOperator_CuttingSectionOperator_0_0(ref in_mouse_trigger, ref in_modifier_trigger, IsUserDerived());
+				IntPtr tmpcptr = RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIX_CuttingSectionOperator_bindingPtrGet(tmpsptr);
+				cptr = new HandleRef(this, tmpcptr);
+				sptr = new HandleRef(this, tmpsptr);
 				cMemOwn = true;
 				DirectorConnect();
 		if (RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIXPendingException.Pending) {
@@ -52,10 +52,10 @@ public class CuttingSectionOperator : SelectOperator
 		}
 	}
 	public CuttingSectionOperator(MouseButtons in_mouse_trigger) : this(IntPtr.Zero, false) {
-				IntPtr tmpcPtr = RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIX_CuttingSectionOperator_CuttingSectionOperator_0_1(ref in_mouse_trigger, IsUserDerived());
-				IntPtr tmpptr = RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIX_CuttingSectionOperator_bindingPtrGet(tmpcPtr);
-				cptr = new HandleRef(this, tmpptr);
-				sptr = new HandleRef(this, tmpcPtr);
+				IntPtr tmpsptr = RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIX_CuttingSectionOperator_CuttingSectionOperator_0_1(ref in_mouse_trigger, IsUserDerived());
+				IntPtr tmpcptr = RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIX_CuttingSectionOperator_bindingPtrGet(tmpsptr);
+				cptr = new HandleRef(this, tmpcptr);
+				sptr = new HandleRef(this, tmpsptr);
 				cMemOwn = true;
 				DirectorConnect();
 		if (RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIXPendingException.Pending) {
@@ -63,10 +63,10 @@ public class CuttingSectionOperator : SelectOperator
 		}
 	}
 	public CuttingSectionOperator() : this(IntPtr.Zero, false) {
-				IntPtr tmpcPtr = RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIX_CuttingSectionOperator_CuttingSectionOperator_0_2(IsUserDerived());
-				IntPtr tmpptr = RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIX_CuttingSectionOperator_bindingPtrGet(tmpcPtr);
-				cptr = new HandleRef(this, tmpptr);
-				sptr = new HandleRef(this, tmpcPtr);
+				IntPtr tmpsptr = RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIX_CuttingSectionOperator_CuttingSectionOperator_0_2(IsUserDerived());
+				IntPtr tmpcptr = RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIX_CuttingSectionOperator_bindingPtrGet(tmpsptr);
+				cptr = new HandleRef(this, tmpcptr);
+				sptr = new HandleRef(this, tmpsptr);
 				cMemOwn = true;
 				DirectorConnect();
 		if (RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIXPendingException.Pending) {
@@ -74,10 +74,10 @@ public class CuttingSectionOperator : SelectOperator
 		}
 	}
 	public CuttingSectionOperator(CuttingSectionOperator in_that) : this(IntPtr.Zero, false) {
-				IntPtr tmpcPtr = RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIX_CuttingSectionOperator_CuttingSectionOperator_1(CuttingSectionOperator.getCPtr(in_that), IsUserDerived());
-				IntPtr tmpptr = RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIX_CuttingSectionOperator_bindingPtrGet(tmpcPtr);
-				cptr = new HandleRef(this, tmpptr);
-				sptr = new HandleRef(this, tmpcPtr);
+				IntPtr tmpsptr = RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIX_CuttingSectionOperator_CuttingSectionOperator_1(CuttingSectionOperator.getCPtr(in_that), IsUserDerived());
+				IntPtr tmpcptr = RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIX_CuttingSectionOperator_bindingPtrGet(tmpsptr);
+				cptr = new HandleRef(this, tmpcptr);
+				sptr = new HandleRef(this, tmpsptr);
 				cMemOwn = true;
 				DirectorConnect();
 		if (RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIXPendingException.Pending) {

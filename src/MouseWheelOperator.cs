@@ -37,44 +37,44 @@ public class MouseWheelOperator : Operator {
   }
 
   public MouseWheelOperator(MouseWheelOperator.ZoomType in_default_type, ModifierKeys in_alternate_type_modifiers) : this(IntPtr.Zero, false) {
-    IntPtr _d_ref_cPtr;
-    _d_ref_cPtr = RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIX_MouseWheelOperator_MouseWheelOperator_0_0(in_default_type, ref in_alternate_type_modifiers, IsUserDerived());
-    IntPtr pbindingInstance = RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIX_MouseWheelOperator_bindingPtrGet(_d_ref_cPtr);
+    IntPtr sPtr;
+    sPtr = RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIX_MouseWheelOperator_MouseWheelOperator_0_0(in_default_type, ref in_alternate_type_modifiers, IsUserDerived());
+    IntPtr pbindingInstance = RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIX_MouseWheelOperator_bindingPtrGet(sPtr);
     cptr = new HandleRef(this, pbindingInstance);
-    sptr = new HandleRef(this, _d_ref_cPtr);
+    sptr = new HandleRef(this, sPtr);
     cMemOwn = true;
     DirectorConnect();
     if (RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIXPendingException.Pending) throw RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIXPendingException.Get();
   }
 
   public MouseWheelOperator(MouseWheelOperator.ZoomType in_default_type) : this(IntPtr.Zero, false) {
-    IntPtr _d_ref_cPtr;
-    _d_ref_cPtr = RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIX_MouseWheelOperator_MouseWheelOperator_0_1(in_default_type, IsUserDerived());
-    IntPtr pbindingInstance = RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIX_MouseWheelOperator_bindingPtrGet(_d_ref_cPtr);
+    IntPtr sPtr;
+    sPtr = RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIX_MouseWheelOperator_MouseWheelOperator_0_1(in_default_type, IsUserDerived());
+    IntPtr pbindingInstance = RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIX_MouseWheelOperator_bindingPtrGet(sPtr);
     cptr = new HandleRef(this, pbindingInstance);
-    sptr = new HandleRef(this, _d_ref_cPtr);
+    sptr = new HandleRef(this, sPtr);
     cMemOwn = true;
     DirectorConnect();
     if (RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIXPendingException.Pending) throw RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIXPendingException.Get();
   }
 
   public MouseWheelOperator() : this(IntPtr.Zero, false) {
-    IntPtr _d_ref_cPtr;
-    _d_ref_cPtr = RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIX_MouseWheelOperator_MouseWheelOperator_0_2(IsUserDerived());
-    IntPtr pbindingInstance = RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIX_MouseWheelOperator_bindingPtrGet(_d_ref_cPtr);
+    IntPtr sPtr;
+    sPtr = RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIX_MouseWheelOperator_MouseWheelOperator_0_2(IsUserDerived());
+    IntPtr pbindingInstance = RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIX_MouseWheelOperator_bindingPtrGet(sPtr);
     cptr = new HandleRef(this, pbindingInstance);
-    sptr = new HandleRef(this, _d_ref_cPtr);
+    sptr = new HandleRef(this, sPtr);
     cMemOwn = true;
     DirectorConnect();
     if (RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIXPendingException.Pending) throw RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIXPendingException.Get();
   }
 
   public MouseWheelOperator(MouseWheelOperator in_that) : this(IntPtr.Zero, false) {
-    IntPtr _d_ref_cPtr;
-    _d_ref_cPtr = RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIX_MouseWheelOperator_MouseWheelOperator_1(RALTERIX.Object.getCPtr(in_that, false), IsUserDerived());
-    IntPtr pbindingInstance = RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIX_MouseWheelOperator_bindingPtrGet(_d_ref_cPtr);
+    IntPtr sPtr;
+    sPtr = RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIX_MouseWheelOperator_MouseWheelOperator_1(RALTERIX.Object.getCPtr(in_that, false), IsUserDerived());
+    IntPtr pbindingInstance = RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIX_MouseWheelOperator_bindingPtrGet(sPtr);
     cptr = new HandleRef(this, pbindingInstance);
-    sptr = new HandleRef(this, _d_ref_cPtr);
+    sptr = new HandleRef(this, sPtr);
     cMemOwn = true;
     DirectorConnect();
     if (RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIXPendingException.Pending) throw RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIXPendingException.Get();
@@ -87,9 +87,9 @@ public class MouseWheelOperator : Operator {
       RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIX_MouseWheelOperator_GetName(cptr, out __ret);
     else
       RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIX_MouseWheelOperator_ExplicitGetName(cptr, out __ret);
-    InternalString __me = new InternalString(__ret, true);
-    __csret = __me.ToString();
-    __me.Dispose(); 
+    InternalString internalRet = new InternalString(__ret, true);
+    __csret = internalRet.ToString();
+    internalRet.Dispose(); 
     if (RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIXPendingException.Pending) throw RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIXPendingException.Get();
     return __csret;
   }

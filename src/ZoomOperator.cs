@@ -29,40 +29,40 @@ public class ZoomOperator : Operator {
   }
 
   public ZoomOperator(MouseButtons in_mouse_trigger , ModifierKeys in_modifier_trigger) : this(System.IntPtr.Zero, false) {
-    nint sptr_in_that = RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIX_ZoomOperator_ZoomOperator_0_0(ref in_mouse_trigger, ref in_modifier_trigger, IsUserDerived());
-    nint cPtr = RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIX_ZoomOperator_bindingPtrGet(sptr_in_that);
+    nint sPtr = RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIX_ZoomOperator_ZoomOperator_0_0(ref in_mouse_trigger, ref in_modifier_trigger, IsUserDerived());
+    nint cPtr = RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIX_ZoomOperator_bindingPtrGet(sPtr);
     cptr = new System.Runtime.InteropServices.HandleRef(this, cPtr);
-    sptr = new System.Runtime.InteropServices.HandleRef(this, sptr_in_that);
+    sptr = new System.Runtime.InteropServices.HandleRef(this, sPtr);
     cMemOwn = true;
     DirectorConnect();
     if (RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIXPendingException.Pending) throw RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIXPendingException.Get();
   }
 
   public ZoomOperator(MouseButtons in_mouse_trigger) : this(System.IntPtr.Zero, false) {
-    nint sptr_in_that = RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIX_ZoomOperator_ZoomOperator_0_1(ref in_mouse_trigger, IsUserDerived());
-    nint cPtr = RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIX_ZoomOperator_bindingPtrGet(sptr_in_that);
+    nint sPtr = RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIX_ZoomOperator_ZoomOperator_0_1(ref in_mouse_trigger, IsUserDerived());
+    nint cPtr = RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIX_ZoomOperator_bindingPtrGet(sPtr);
     cptr = new System.Runtime.InteropServices.HandleRef(this, cPtr);
-    sptr = new System.Runtime.InteropServices.HandleRef(this, sptr_in_that);
+    sptr = new System.Runtime.InteropServices.HandleRef(this, sPtr);
     cMemOwn = true;
     DirectorConnect();
     if (RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIXPendingException.Pending) throw RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIXPendingException.Get();
   }
 
   public ZoomOperator() : this(System.IntPtr.Zero, false) {
-    nint sptr_in_that = RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIX_ZoomOperator_ZoomOperator_0_2(IsUserDerived());
-    nint cPtr = RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIX_ZoomOperator_bindingPtrGet(sptr_in_that);
+    nint sPtr = RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIX_ZoomOperator_ZoomOperator_0_2(IsUserDerived());
+    nint cPtr = RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIX_ZoomOperator_bindingPtrGet(sPtr);
     cptr = new System.Runtime.InteropServices.HandleRef(this, cPtr);
-    sptr = new System.Runtime.InteropServices.HandleRef(this, sptr_in_that);
+    sptr = new System.Runtime.InteropServices.HandleRef(this, sPtr);
     cMemOwn = true;
     DirectorConnect();
     if (RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIXPendingException.Pending) throw RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIXPendingException.Get();
   }
 
   public ZoomOperator(ZoomOperator in_that) : this(System.IntPtr.Zero, false) {
-    nint sptr_in_that = RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIX_ZoomOperator_ZoomOperator_1(Object.getCPtr(in_that, false), IsUserDerived());
-    nint cPtr = RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIX_ZoomOperator_bindingPtrGet(sptr_in_that);
+    nint sPtr = RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIX_ZoomOperator_ZoomOperator_1(Object.getCPtr(in_that, false), IsUserDerived());
+    nint cPtr = RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIX_ZoomOperator_bindingPtrGet(sPtr);
     cptr = new System.Runtime.InteropServices.HandleRef(this, cPtr);
-    sptr = new System.Runtime.InteropServices.HandleRef(this, sptr_in_that);
+    sptr = new System.Runtime.InteropServices.HandleRef(this, sPtr);
     cMemOwn = true;
     DirectorConnect();
     if (RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIXPendingException.Pending) throw RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIXPendingException.Get();
@@ -259,8 +259,8 @@ public class ZoomOperator : Operator {
 
   [MonoPInvokeCallback(typeof(ZoomOperatorDelegate_0))]
   static int Director0(nint cPtr, int ret_maxsize, nint ret_str) {
-    ZoomOperator that = (ZoomOperator)FindCachedObject(cPtr);
-    string ret = that.GetName();
+    ZoomOperator obj = (ZoomOperator)FindCachedObject(cPtr);
+    string ret = obj.GetName();
     byte[] cs_ret = System.Text.Encoding.UTF8.GetBytes(ret);
     int minSize = System.Math.Min(cs_ret.Length, ret_maxsize);
     System.Runtime.InteropServices.Marshal.Copy(cs_ret, 0, ret_str, minSize);
@@ -269,146 +269,146 @@ public class ZoomOperator : Operator {
 
   [MonoPInvokeCallback(typeof(ZoomOperatorDelegate_1))]
   static bool Director1(nint cPtr, nint in_state) {
-    ZoomOperator that = (ZoomOperator)FindCachedObject(cPtr);
-    return that.OnMouseDown(new MouseState(in_state, false));
+    ZoomOperator obj = (ZoomOperator)FindCachedObject(cPtr);
+    return obj.OnMouseDown(new MouseState(in_state, false));
   }
 
   [MonoPInvokeCallback(typeof(ZoomOperatorDelegate_2))]
   static bool Director2(nint cPtr, nint in_state) {
-    ZoomOperator that = (ZoomOperator)FindCachedObject(cPtr);
-    return that.OnMouseUp(new MouseState(in_state, false));
+    ZoomOperator obj = (ZoomOperator)FindCachedObject(cPtr);
+    return obj.OnMouseUp(new MouseState(in_state, false));
   }
 
   [MonoPInvokeCallback(typeof(ZoomOperatorDelegate_3))]
   static bool Director3(nint cPtr, nint in_state) {
-    ZoomOperator that = (ZoomOperator)FindCachedObject(cPtr);
-    return that.OnMouseMove(new MouseState(in_state, false));
+    ZoomOperator obj = (ZoomOperator)FindCachedObject(cPtr);
+    return obj.OnMouseMove(new MouseState(in_state, false));
   }
 
   [MonoPInvokeCallback(typeof(ZoomOperatorDelegate_4))]
   static bool Director4(nint cPtr, nint in_state) {
-    ZoomOperator that = (ZoomOperator)FindCachedObject(cPtr);
-    return that.OnTouchDown(new TouchState(in_state, false));
+    ZoomOperator obj = (ZoomOperator)FindCachedObject(cPtr);
+    return obj.OnTouchDown(new TouchState(in_state, false));
   }
 
   [MonoPInvokeCallback(typeof(ZoomOperatorDelegate_5))]
   static bool Director5(nint cPtr, nint in_state) {
-    ZoomOperator that = (ZoomOperator)FindCachedObject(cPtr);
-    return that.OnTouchMove(new TouchState(in_state, false));
+    ZoomOperator obj = (ZoomOperator)FindCachedObject(cPtr);
+    return obj.OnTouchMove(new TouchState(in_state, false));
   }
 
   [MonoPInvokeCallback(typeof(ZoomOperatorDelegate_6))]
   static Type Director6(nint cPtr) {
-    ZoomOperator that = (ZoomOperator)FindCachedObject(cPtr);
-    return that.ObjectType();
+    ZoomOperator obj = (ZoomOperator)FindCachedObject(cPtr);
+    return obj.ObjectType();
   }
 
   [MonoPInvokeCallback(typeof(ZoomOperatorDelegate_7))]
   static void Director7(nint cPtr, nint in_that) {
-    ZoomOperator that = (ZoomOperator)FindCachedObject(cPtr);
-    that.Assign(new Operator(in_that, false));
+    ZoomOperator obj = (ZoomOperator)FindCachedObject(cPtr);
+    obj.Assign(new Operator(in_that, false));
   }
 
   [MonoPInvokeCallback(typeof(ZoomOperatorDelegate_8))]
   static bool Director8(nint cPtr, nint in_that) {
-    ZoomOperator that = (ZoomOperator)FindCachedObject(cPtr);
-    return that.Equals(new Operator(in_that, false));
+    ZoomOperator obj = (ZoomOperator)FindCachedObject(cPtr);
+    return obj.Equals(new Operator(in_that, false));
   }
 
   [MonoPInvokeCallback(typeof(ZoomOperatorDelegate_9))]
   static bool Director9(nint cPtr, nint in_state) {
-    ZoomOperator that = (ZoomOperator)FindCachedObject(cPtr);
-    return that.OnMouseWheel(new MouseState(in_state, false));
+    ZoomOperator obj = (ZoomOperator)FindCachedObject(cPtr);
+    return obj.OnMouseWheel(new MouseState(in_state, false));
   }
 
   [MonoPInvokeCallback(typeof(ZoomOperatorDelegate_10))]
   static bool Director10(nint cPtr, nint in_state) {
-    ZoomOperator that = (ZoomOperator)FindCachedObject(cPtr);
-    return that.OnMouseEnter(new MouseState(in_state, false));
+    ZoomOperator obj = (ZoomOperator)FindCachedObject(cPtr);
+    return obj.OnMouseEnter(new MouseState(in_state, false));
   }
 
   [MonoPInvokeCallback(typeof(ZoomOperatorDelegate_11))]
   static bool Director11(nint cPtr, nint in_state) {
-    ZoomOperator that = (ZoomOperator)FindCachedObject(cPtr);
-    return that.OnMouseLeave(new MouseState(in_state, false));
+    ZoomOperator obj = (ZoomOperator)FindCachedObject(cPtr);
+    return obj.OnMouseLeave(new MouseState(in_state, false));
   }
 
   [MonoPInvokeCallback(typeof(ZoomOperatorDelegate_12))]
   static bool Director12(nint cPtr, nint in_state) {
-    ZoomOperator that = (ZoomOperator)FindCachedObject(cPtr);
-    return that.OnTouchUp(new TouchState(in_state, false));
+    ZoomOperator obj = (ZoomOperator)FindCachedObject(cPtr);
+    return obj.OnTouchUp(new TouchState(in_state, false));
   }
 
   [MonoPInvokeCallback(typeof(ZoomOperatorDelegate_13))]
   static bool Director13(nint cPtr, nint in_state) {
-    ZoomOperator that = (ZoomOperator)FindCachedObject(cPtr);
-    return that.OnKeyDown(new KeyboardState(in_state, false));
+    ZoomOperator obj = (ZoomOperator)FindCachedObject(cPtr);
+    return obj.OnKeyDown(new KeyboardState(in_state, false));
   }
 
   [MonoPInvokeCallback(typeof(ZoomOperatorDelegate_14))]
   static bool Director14(nint cPtr, nint in_state) {
-    ZoomOperator that = (ZoomOperator)FindCachedObject(cPtr);
-    return that.OnKeyUp(new KeyboardState(in_state, false));
+    ZoomOperator obj = (ZoomOperator)FindCachedObject(cPtr);
+    return obj.OnKeyUp(new KeyboardState(in_state, false));
   }
 
   [MonoPInvokeCallback(typeof(ZoomOperatorDelegate_15))]
   static bool Director15(nint cPtr, string in_text) {
-    ZoomOperator that = (ZoomOperator)FindCachedObject(cPtr);
-    return that.OnTextInput(in_text);
+    ZoomOperator obj = (ZoomOperator)FindCachedObject(cPtr);
+    return obj.OnTextInput(in_text);
   }
 
   [MonoPInvokeCallback(typeof(ZoomOperatorDelegate_16))]
   static bool Director16(nint cPtr, nint in_event) {
-    ZoomOperator that = (ZoomOperator)FindCachedObject(cPtr);
-    return that.OnTimerTick(new TimerTickEvent(in_event, false));
+    ZoomOperator obj = (ZoomOperator)FindCachedObject(cPtr);
+    return obj.OnTimerTick(new TimerTickEvent(in_event, false));
   }
 
   [MonoPInvokeCallback(typeof(ZoomOperatorDelegate_17))]
   static void Director17(nint cPtr) {
-    ZoomOperator that = (ZoomOperator)FindCachedObject(cPtr);
-    that.OnViewAttached();
+    ZoomOperator obj = (ZoomOperator)FindCachedObject(cPtr);
+    obj.OnViewAttached();
   }
 
   [MonoPInvokeCallback(typeof(ZoomOperatorDelegate_18))]
   static void Director18(nint cPtr) {
-    ZoomOperator that = (ZoomOperator)FindCachedObject(cPtr);
-    that.OnViewDetached();
+    ZoomOperator obj = (ZoomOperator)FindCachedObject(cPtr);
+    obj.OnViewDetached();
   }
 
   [MonoPInvokeCallback(typeof(ZoomOperatorDelegate_19))]
   static void Director19(nint cPtr) {
-    ZoomOperator that = (ZoomOperator)FindCachedObject(cPtr);
-    that.OnModelAttached();
+    ZoomOperator obj = (ZoomOperator)FindCachedObject(cPtr);
+    obj.OnModelAttached();
   }
 
   [MonoPInvokeCallback(typeof(ZoomOperatorDelegate_20))]
   static void Director20(nint cPtr) {
-    ZoomOperator that = (ZoomOperator)FindCachedObject(cPtr);
-    that.OnModelDetached();
+    ZoomOperator obj = (ZoomOperator)FindCachedObject(cPtr);
+    obj.OnModelDetached();
   }
 
   [MonoPInvokeCallback(typeof(ZoomOperatorDelegate_21))]
   static bool Director21(nint cPtr, nint in_state) {
-    ZoomOperator that = (ZoomOperator)FindCachedObject(cPtr);
-    return that.IsMouseTriggered(new MouseState(in_state, false));
+    ZoomOperator obj = (ZoomOperator)FindCachedObject(cPtr);
+    return obj.IsMouseTriggered(new MouseState(in_state, false));
   }
 
   [MonoPInvokeCallback(typeof(ZoomOperatorDelegate_22))]
   static Type Director22(nint cPtr) {
-    ZoomOperator that = (ZoomOperator)FindCachedObject(cPtr);
-    return that.Type();
+    ZoomOperator obj = (ZoomOperator)FindCachedObject(cPtr);
+    return obj.Type();
   }
 
   [MonoPInvokeCallback(typeof(ZoomOperatorDelegate_23))]
   static bool Director23(nint cPtr) {
-    ZoomOperator that = (ZoomOperator)FindCachedObject(cPtr);
-    return that.Empty();
+    ZoomOperator obj = (ZoomOperator)FindCachedObject(cPtr);
+    return obj.Empty();
   }
 
   [MonoPInvokeCallback(typeof(ZoomOperatorDelegate_24))]
   static void Director24(nint cPtr) {
-    ZoomOperator that = (ZoomOperator)FindCachedObject(cPtr);
-    that.Reset();
+    ZoomOperator obj = (ZoomOperator)FindCachedObject(cPtr);
+    obj.Reset();
   }
 
   protected internal override nint GetNonDirectorClassID() {
