@@ -8,11 +8,11 @@ namespace RALTERIX
 	{
 		public HandlesOperator( MouseButtons in_mouse_trigger, ModifierKeys in_modifier_trigger ) : this (IntPtr.Zero, false)
 		{
-			IntPtr ret = RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIX_HandlesOperator_HandlesOperator_0_0( ref in_mouse_trigger, ref in_modifier_trigger, IsUserDerived( ) );
+			IntPtr sPtr = RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIX_HandlesOperator_HandlesOperator_0_0( ref in_mouse_trigger, ref in_modifier_trigger, IsUserDerived( ) );
 
-			IntPtr c = RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIX_HandlesOperator_bindingPtrGet( ret );
-			cptr = new HandleRef( this, c );
-			sptr = new HandleRef( this, ret );
+			IntPtr bindingPtr = RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIX_HandlesOperator_bindingPtrGet( sPtr );
+			cptr = new HandleRef( this, bindingPtr );
+			sptr = new HandleRef( this, sPtr );
 			cMemOwn = true;
 			DirectorConnect( );
 			if ( RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIXPendingException.Pending )
@@ -23,11 +23,11 @@ namespace RALTERIX
 
 		public HandlesOperator( MouseButtons in_mouse_trigger ) : this (IntPtr.Zero, false)
 		{
-			IntPtr ret = RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIX_HandlesOperator_HandlesOperator_0_1( ref in_mouse_trigger, IsUserDerived( ) );
+			IntPtr sPtr = RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIX_HandlesOperator_HandlesOperator_0_1( ref in_mouse_trigger, IsUserDerived( ) );
 
-			IntPtr c = RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIX_HandlesOperator_bindingPtrGet( ret );
-			cptr = new HandleRef( this, c );
-			sptr = new HandleRef( this, ret );
+			IntPtr bindingPtr = RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIX_HandlesOperator_bindingPtrGet( sPtr );
+			cptr = new HandleRef( this, bindingPtr );
+			sptr = new HandleRef( this, sPtr );
 			cMemOwn = true;
 			DirectorConnect( );
 			if ( RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIXPendingException.Pending )
@@ -38,11 +38,11 @@ namespace RALTERIX
 
 		public HandlesOperator() : this (IntPtr.Zero, false)
 		{
-			IntPtr ret = RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIX_HandlesOperator_HandlesOperator_0_2( IsUserDerived( ) );
+			IntPtr sPtr = RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIX_HandlesOperator_HandlesOperator_0_2( IsUserDerived( ) );
 
-			IntPtr c = RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIX_HandlesOperator_bindingPtrGet( ret );
-			cptr = new HandleRef( this, c );
-			sptr = new HandleRef( this, ret );
+			IntPtr bindingPtr = RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIX_HandlesOperator_bindingPtrGet( sPtr );
+			cptr = new HandleRef( this, bindingPtr );
+			sptr = new HandleRef( this, sPtr );
 			cMemOwn = true;
 			DirectorConnect( );
 			if ( RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIXPendingException.Pending )
@@ -53,11 +53,11 @@ namespace RALTERIX
 
 		public HandlesOperator( HandlesOperator in_that ) : this ( IntPtr.Zero, false )
 		{
-			IntPtr ret = RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIX_HandlesOperator_HandlesOperator_1( Object.getCPtr( in_that, false ), IsUserDerived( ) );
+			IntPtr sPtr = RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIX_HandlesOperator_HandlesOperator_1( Object.getCPtr( in_that, false ), IsUserDerived( ) );
 
-			IntPtr c = RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIX_HandlesOperator_bindingPtrGet( ret );
-			cptr = new HandleRef( this, c );
-			sptr = new HandleRef( this, ret );
+			IntPtr bindingPtr = RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIX_HandlesOperator_bindingPtrGet( sPtr );
+			cptr = new HandleRef( this, bindingPtr );
+			sptr = new HandleRef( this, sPtr );
 			cMemOwn = true;
 			DirectorConnect( );
 			if ( RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIXPendingException.Pending )

@@ -71,10 +71,10 @@ namespace RALTERIX
 
         public HighlightAreaOperator(RALTERIX.MouseButtons in_mouse_trigger, RALTERIX.ModifierKeys in_modifier_trigger) : this(System.IntPtr.Zero, false)
         {
-            System.IntPtr twin_cPtr = RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIX_HighlightAreaOperator_HighlightAreaOperator_0_0(ref in_mouse_trigger, ref in_modifier_trigger, this.IsUserDerived());
-            System.IntPtr bindingPtrGet = RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIX_HighlightAreaOperator_bindingPtrGet(twin_cPtr);
-            this.cptr = new System.Runtime.InteropServices.HandleRef(this, bindingPtrGet);
-            this.sptr = new System.Runtime.InteropServices.HandleRef(this, twin_cPtr);
+            System.IntPtr sPtr = RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIX_HighlightAreaOperator_HighlightAreaOperator_0_0(ref in_mouse_trigger, ref in_modifier_trigger, this.IsUserDerived());
+            System.IntPtr bindingPtr = RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIX_HighlightAreaOperator_bindingPtrGet(sPtr);
+            this.cptr = new System.Runtime.InteropServices.HandleRef(this, bindingPtr);
+            this.sptr = new System.Runtime.InteropServices.HandleRef(this, sPtr);
             this.cMemOwn = true;
             DirectorConnect();
             if (RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIXPendingException.Pending) throw RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIXPendingException.Get();
@@ -82,10 +82,10 @@ namespace RALTERIX
 
         public HighlightAreaOperator(RALTERIX.MouseButtons in_mouse_trigger) : this(System.IntPtr.Zero, false)
         {
-            System.IntPtr twin_cPtr = RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIX_HighlightAreaOperator_HighlightAreaOperator_0_1(ref in_mouse_trigger, this.IsUserDerived());
-            System.IntPtr bindingPtrGet = RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIX_HighlightAreaOperator_bindingPtrGet(twin_cPtr);
-            this.cptr = new System.Runtime.InteropServices.HandleRef(this, bindingPtrGet);
-            this.sptr = new System.Runtime.InteropServices.HandleRef(this, twin_cPtr);
+            System.IntPtr sPtr = RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIX_HighlightAreaOperator_HighlightAreaOperator_0_1(ref in_mouse_trigger, this.IsUserDerived());
+            System.IntPtr bindingPtr = RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIX_HighlightAreaOperator_bindingPtrGet(sPtr);
+            this.cptr = new System.Runtime.InteropServices.HandleRef(this, bindingPtr);
+            this.sptr = new System.Runtime.InteropServices.HandleRef(this, sPtr);
             this.cMemOwn = true;
             DirectorConnect();
             if (RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIXPendingException.Pending) throw RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIXPendingException.Get();
@@ -93,10 +93,10 @@ namespace RALTERIX
 
         public HighlightAreaOperator() : this(System.IntPtr.Zero, false)
         {
-            System.IntPtr twin_cPtr = RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIX_HighlightAreaOperator_HighlightAreaOperator_0_2(this.IsUserDerived());
-            System.IntPtr bindingPtrGet = RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIX_HighlightAreaOperator_bindingPtrGet(twin_cPtr);
-            this.cptr = new System.Runtime.InteropServices.HandleRef(this, bindingPtrGet);
-            this.sptr = new System.Runtime.InteropServices.HandleRef(this, twin_cPtr);
+            System.IntPtr sPtr = RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIX_HighlightAreaOperator_HighlightAreaOperator_0_2(this.IsUserDerived());
+            System.IntPtr bindingPtr = RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIX_HighlightAreaOperator_bindingPtrGet(sPtr);
+            this.cptr = new System.Runtime.InteropServices.HandleRef(this, bindingPtr);
+            this.sptr = new System.Runtime.InteropServices.HandleRef(this, sPtr);
             this.cMemOwn = true;
             DirectorConnect();
             if (RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIXPendingException.Pending) throw RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIXPendingException.Get();
@@ -104,10 +104,10 @@ namespace RALTERIX
 
         public HighlightAreaOperator(RALTERIX.HighlightAreaOperator in_that) : this(System.IntPtr.Zero, false)
         {
-            System.IntPtr twin_cPtr = RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIX_HighlightAreaOperator_HighlightAreaOperator_1(RALTERIX.Object.getCPtr(in_that, false), this.IsUserDerived());
-            System.IntPtr bindingPtrGet = RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIX_HighlightAreaOperator_bindingPtrGet(twin_cPtr);
-            this.cptr = new System.Runtime.InteropServices.HandleRef(this, bindingPtrGet);
-            this.sptr = new System.Runtime.InteropServices.HandleRef(this, twin_cPtr);
+            System.IntPtr sPtr = RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIX_HighlightAreaOperator_HighlightAreaOperator_1(RALTERIX.Object.getCPtr(in_that, false), this.IsUserDerived());
+            System.IntPtr bindingPtr = RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIX_HighlightAreaOperator_bindingPtrGet(sPtr);
+            this.cptr = new System.Runtime.InteropServices.HandleRef(this, bindingPtr);
+            this.sptr = new System.Runtime.InteropServices.HandleRef(this, sPtr);
             this.cMemOwn = true;
             DirectorConnect();
             if (RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIXPendingException.Pending) throw RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIXPendingException.Get();
@@ -128,9 +128,9 @@ namespace RALTERIX
                 RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIX_HighlightAreaOperator_GetName(cptr, out ret_str);
             else
                 RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIX_HighlightAreaOperator_ExplicitGetName(cptr, out ret_str);
-            RALTERIX.InternalString ret_sst = new RALTERIX.InternalString(ret_str, true);
-            ret = ret_sst.ToString();
-            ret_sst.Dispose();
+            RALTERIX.InternalString internalRet = new RALTERIX.InternalString(ret_str, true);
+            ret = internalRet.ToString();
+            internalRet.Dispose();
             if (RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIXPendingException.Pending) throw RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIXPendingException.Get();
             return ret;
         }

@@ -262,40 +262,40 @@ public class HighlightOperator : SelectOperator {
   }
 
   public HighlightOperator(MouseButtons in_mouse_trigger, ModifierKeys in_modifier_trigger) : this(IntPtr.Zero, false) {
-    IntPtr ralterix_ralterix_sprk_ops_HighlightOperator_0 = RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIX_HighlightOperator_HighlightOperator_0_0(ref in_mouse_trigger, ref in_modifier_trigger, IsUserDerived());
-    IntPtr ralterix_cPtr = RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIX_HighlightOperator_bindingPtrGet(ralterix_ralterix_sprk_ops_HighlightOperator_0);
+    IntPtr ralterix_sPtr = RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIX_HighlightOperator_HighlightOperator_0_0(ref in_mouse_trigger, ref in_modifier_trigger, IsUserDerived());
+    IntPtr ralterix_cPtr = RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIX_HighlightOperator_bindingPtrGet(ralterix_sPtr);
       cptr = new HandleRef(this, ralterix_cPtr);
-        sptr = new HandleRef(this, ralterix_ralterix_sprk_ops_HighlightOperator_0);
+        sptr = new HandleRef(this, ralterix_sPtr);
     cMemOwn = true;
     DirectorConnect();
     if (RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIXPendingException.Pending) throw RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIXPendingException.Get();
   }
 
   public HighlightOperator(MouseButtons in_mouse_trigger) : this(IntPtr.Zero, false) {
-    IntPtr ralterix_ralterix_sprk_ops_HighlightOperator_1 = RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIX_HighlightOperator_HighlightOperator_0_1(ref in_mouse_trigger, IsUserDerived());
-    IntPtr ralterix_cPtr = RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIX_HighlightOperator_bindingPtrGet(ralterix_ralterix_sprk_ops_HighlightOperator_1);
+    IntPtr ralterix_sPtr = RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIX_HighlightOperator_HighlightOperator_0_1(ref in_mouse_trigger, IsUserDerived());
+    IntPtr ralterix_cPtr = RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIX_HighlightOperator_bindingPtrGet(ralterix_sPtr);
       cptr = new HandleRef(this, ralterix_cPtr);
-        sptr = new HandleRef(this, ralterix_ralterix_sprk_ops_HighlightOperator_1);
+        sptr = new HandleRef(this, ralterix_sPtr);
     cMemOwn = true;
     DirectorConnect();
     if (RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIXPendingException.Pending) throw RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIXPendingException.Get();
   }
 
   public HighlightOperator() : this(IntPtr.Zero, false) {
-    IntPtr ralterix_ralterix_sprk_ops_HighlightOperator_2 = RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIX_HighlightOperator_HighlightOperator_0_2(IsUserDerived());
-    IntPtr ralterix_cPtr = RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIX_HighlightOperator_bindingPtrGet(ralterix_ralterix_sprk_ops_HighlightOperator_2);
+    IntPtr ralterix_sPtr = RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIX_HighlightOperator_HighlightOperator_0_2(IsUserDerived());
+    IntPtr ralterix_cPtr = RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIX_HighlightOperator_bindingPtrGet(ralterix_sPtr);
       cptr = new HandleRef(this, ralterix_cPtr);
-        sptr = new HandleRef(this, ralterix_ralterix_sprk_ops_HighlightOperator_2);
+        sptr = new HandleRef(this, ralterix_sPtr);
     cMemOwn = true;
     DirectorConnect();
     if (RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIXPendingException.Pending) throw RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIXPendingException.Get();
   }
 
   public HighlightOperator(HighlightOperator in_that) : this(IntPtr.Zero, false) {
-    IntPtr ralterix_ralterix_sprk_ops_HighlightOperator_3 = RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIX_HighlightOperator_HighlightOperator_1(Object.getCPtr(in_that, false), IsUserDerived());
-    IntPtr ralterix_cPtr = RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIX_HighlightOperator_bindingPtrGet(ralterix_ralterix_sprk_ops_HighlightOperator_3);
+    IntPtr ralterix_sPtr = RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIX_HighlightOperator_HighlightOperator_1(Object.getCPtr(in_that, false), IsUserDerived());
+    IntPtr ralterix_cPtr = RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIX_HighlightOperator_bindingPtrGet(ralterix_sPtr);
       cptr = new HandleRef(this, ralterix_cPtr);
-        sptr = new HandleRef(this, ralterix_ralterix_sprk_ops_HighlightOperator_3);
+        sptr = new HandleRef(this, ralterix_sPtr);
     cMemOwn = true;
     DirectorConnect();
     if (RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIXPendingException.Pending) throw RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIXPendingException.Get();

@@ -80,13 +80,13 @@ throw RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIXPendingException.Get();
 
   public override String GetName() {
     string retValue;
-    var smartRetValue = new System.IntPtr();
+    var retValuePtr = new System.IntPtr();
     if (this.GetType() == typeof(PanOrbitZoomOperator)) {
-      RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIX_PanOrbitZoomOperator_GetName(cptr, out smartRetValue);
+      RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIX_PanOrbitZoomOperator_GetName(cptr, out retValuePtr);
     } else {
-      RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIX_PanOrbitZoomOperator_ExplicitGetName(cptr, out smartRetValue);
+      RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIX_PanOrbitZoomOperator_ExplicitGetName(cptr, out retValuePtr);
     }
-    RALTERIX.InternalString retStr = new RALTERIX.InternalString(smartRetValue, true);
+    RALTERIX.InternalString retStr = new RALTERIX.InternalString(retValuePtr, true);
     retValue = retStr.ToString();
     retStr.Dispose();
 if(RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIXPendingException.Pending) {

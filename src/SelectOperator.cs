@@ -6,38 +6,38 @@ namespace RALTERIX
 public class SelectOperator : RALTERIX.Operator {
 
   public SelectOperator(RALTERIX.MouseButtons in_mouse_trigger, RALTERIX.ModifierKeys in_modifier_trigger) : this(global::System.IntPtr.Zero, false) {
-    global::System.IntPtr cPtr = RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIX_SelectOperator_SelectOperator_0_0(ref in_mouse_trigger, ref in_modifier_trigger, IsUserDerived());
-    global::System.IntPtr bindingPtr = RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIX_SelectOperator_bindingPtrGet(cPtr);
+    global::System.IntPtr sPtr = RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIX_SelectOperator_SelectOperator_0_0(ref in_mouse_trigger, ref in_modifier_trigger, IsUserDerived());
+    global::System.IntPtr bindingPtr = RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIX_SelectOperator_bindingPtrGet(sPtr);
     cptr = new global::System.Runtime.InteropServices.HandleRef(this, bindingPtr);
-    sptr = new global::System.Runtime.InteropServices.HandleRef(this, cPtr);
+    sptr = new global::System.Runtime.InteropServices.HandleRef(this, sPtr);
     cMemOwn = true;
     DirectorConnect();
     if (RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIXPendingException.Pending) throw RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIXPendingException.Get();
   }
   public SelectOperator(RALTERIX.MouseButtons in_mouse_trigger) : this(global::System.IntPtr.Zero, false) {
-    global::System.IntPtr cPtr = RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIX_SelectOperator_SelectOperator_0_1(ref in_mouse_trigger, IsUserDerived());
-    global::System.IntPtr bindingPtr = RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIX_SelectOperator_bindingPtrGet(cPtr);
+    global::System.IntPtr sPtr = RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIX_SelectOperator_SelectOperator_0_1(ref in_mouse_trigger, IsUserDerived());
+    global::System.IntPtr bindingPtr = RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIX_SelectOperator_bindingPtrGet(sPtr);
     cptr = new global::System.Runtime.InteropServices.HandleRef(this, bindingPtr);
-    sptr = new global::System.Runtime.InteropServices.HandleRef(this, cPtr);
+    sptr = new global::System.Runtime.InteropServices.HandleRef(this, sPtr);
     cMemOwn = true;
     DirectorConnect();
     if (RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIXPendingException.Pending) throw RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIXPendingException.Get();
   }
   public SelectOperator() : this(global::System.IntPtr.Zero, false) {
-    global::System.IntPtr cPtr = RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIX_SelectOperator_SelectOperator_0_2(IsUserDerived());
-    global::System.IntPtr bindingPtr = RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIX_SelectOperator_bindingPtrGet(cPtr);
+    global::System.IntPtr sPtr = RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIX_SelectOperator_SelectOperator_0_2(IsUserDerived());
+    global::System.IntPtr bindingPtr = RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIX_SelectOperator_bindingPtrGet(sPtr);
     cptr = new global::System.Runtime.InteropServices.HandleRef(this, bindingPtr);
-    sptr = new global::System.Runtime.InteropServices.HandleRef(this, cPtr);
+    sptr = new global::System.Runtime.InteropServices.HandleRef(this, sPtr);
     cMemOwn = true;
     DirectorConnect();
     if (RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIXPendingException.Pending) throw RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIXPendingException.Get();
   }
 
   public SelectOperator(SelectOperator in_that) : this(global::System.IntPtr.Zero, false) {
-    global::System.IntPtr cPtr = RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIX_SelectOperator_SelectOperator_1(RALTERIX.Object.getCPtr(in_that, false), IsUserDerived());
-    global::System.IntPtr bindingPtr = RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIX_SelectOperator_bindingPtrGet(cPtr);
+    global::System.IntPtr sPtr = RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIX_SelectOperator_SelectOperator_1(RALTERIX.Object.getCPtr(in_that, false), IsUserDerived());
+    global::System.IntPtr bindingPtr = RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIX_SelectOperator_bindingPtrGet(sPtr);
     cptr = new global::System.Runtime.InteropServices.HandleRef(this, bindingPtr);
-    sptr = new global::System.Runtime.InteropServices.HandleRef(this, cPtr);
+    sptr = new global::System.Runtime.InteropServices.HandleRef(this, sPtr);
     cMemOwn = true;
     DirectorConnect();
     if (RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIXPendingException.Pending) throw RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIXPendingException.Get();

@@ -303,8 +303,8 @@ public class TurntableOperator : Operator {
   private static System.Type[] methodTypes0 = new System.Type[] {};
   [MonoPInvokeCallbackAttribute (typeof(TurntableOperatorDelegate_0))]
   private static int Director0(IntPtr cPtr, int ret_maxsize, IntPtr ret_str){
-    TurntableOperator cs_obj_ptr = (TurntableOperator)Operator.FindCachedObject(cPtr);
-    string tmp_str = cs_obj_ptr.GetName();
+    TurntableOperator obj = (TurntableOperator)Operator.FindCachedObject(cPtr);
+    string tmp_str = obj.GetName();
     byte[] tmp_utf8 = System.Text.Encoding.UTF8.GetBytes(tmp_str);
     int tmp_size = System.Math.Min(tmp_utf8.Length, ret_maxsize);
     Marshal.Copy(tmp_utf8, 0, ret_str, tmp_size);
@@ -314,169 +314,169 @@ public class TurntableOperator : Operator {
   private static System.Type[] methodTypes1 = new System.Type[] {typeof(MouseState)};
   [MonoPInvokeCallbackAttribute (typeof(TurntableOperatorDelegate_1))]
   private static bool Director1(IntPtr cPtr, IntPtr in_state){
-    TurntableOperator cs_obj_ptr = (TurntableOperator)Operator.FindCachedObject(cPtr);
-    return cs_obj_ptr.OnMouseDown(new MouseState(in_state, false));
+    TurntableOperator obj = (TurntableOperator)Operator.FindCachedObject(cPtr);
+    return obj.OnMouseDown(new MouseState(in_state, false));
   }
 
   private static System.Type[] methodTypes2 = new System.Type[] {typeof(MouseState)};
   [MonoPInvokeCallbackAttribute (typeof(TurntableOperatorDelegate_2))]
   private static bool Director2(IntPtr cPtr, IntPtr in_state){
-    TurntableOperator cs_obj_ptr = (TurntableOperator)Operator.FindCachedObject(cPtr);
-    return cs_obj_ptr.OnMouseUp(new MouseState(in_state, false));
+    TurntableOperator obj = (TurntableOperator)Operator.FindCachedObject(cPtr);
+    return obj.OnMouseUp(new MouseState(in_state, false));
   }
 
   private static System.Type[] methodTypes3 = new System.Type[] {typeof(MouseState)};
   [MonoPInvokeCallbackAttribute (typeof(TurntableOperatorDelegate_3))]
   private static bool Director3(IntPtr cPtr, IntPtr in_state){
-    TurntableOperator cs_obj_ptr = (TurntableOperator)Operator.FindCachedObject(cPtr);
-    return cs_obj_ptr.OnMouseMove(new MouseState(in_state, false));
+    TurntableOperator obj = (TurntableOperator)Operator.FindCachedObject(cPtr);
+    return obj.OnMouseMove(new MouseState(in_state, false));
   }
 
   private static System.Type[] methodTypes4 = new System.Type[] {typeof(MouseState)};
   [MonoPInvokeCallbackAttribute (typeof(TurntableOperatorDelegate_4))]
   private static bool Director4(IntPtr cPtr, IntPtr in_state){
-    TurntableOperator cs_obj_ptr = (TurntableOperator)Operator.FindCachedObject(cPtr);
-    return cs_obj_ptr.OnMouseWheel(new MouseState(in_state, false));
+    TurntableOperator obj = (TurntableOperator)Operator.FindCachedObject(cPtr);
+    return obj.OnMouseWheel(new MouseState(in_state, false));
   }
 
   private static System.Type[] methodTypes5 = new System.Type[] {typeof(TouchState)};
   [MonoPInvokeCallbackAttribute (typeof(TurntableOperatorDelegate_5))]
   private static bool Director5(IntPtr cPtr, IntPtr in_state){
-    TurntableOperator cs_obj_ptr = (TurntableOperator)Operator.FindCachedObject(cPtr);
-    return cs_obj_ptr.OnTouchDown(new TouchState(in_state, false));
+    TurntableOperator obj = (TurntableOperator)Operator.FindCachedObject(cPtr);
+    return obj.OnTouchDown(new TouchState(in_state, false));
   }
 
   private static System.Type[] methodTypes6 = new System.Type[] {typeof(TouchState)};
   [MonoPInvokeCallbackAttribute (typeof(TurntableOperatorDelegate_6))]
   private static bool Director6(IntPtr cPtr, IntPtr in_state){
-    TurntableOperator cs_obj_ptr = (TurntableOperator)Operator.FindCachedObject(cPtr);
-    return cs_obj_ptr.OnTouchUp(new TouchState(in_state, false));
+    TurntableOperator obj = (TurntableOperator)Operator.FindCachedObject(cPtr);
+    return obj.OnTouchUp(new TouchState(in_state, false));
   }
 
   private static System.Type[] methodTypes7 = new System.Type[] {typeof(TouchState)};
   [MonoPInvokeCallbackAttribute (typeof(TurntableOperatorDelegate_7))]
   private static bool Director7(IntPtr cPtr, IntPtr in_state){
-    TurntableOperator cs_obj_ptr = (TurntableOperator)Operator.FindCachedObject(cPtr);
-    return cs_obj_ptr.OnTouchMove(new TouchState(in_state, false));
+    TurntableOperator obj = (TurntableOperator)Operator.FindCachedObject(cPtr);
+    return obj.OnTouchMove(new TouchState(in_state, false));
   }
 
   private static System.Type[] methodTypes8 = new System.Type[] {};
   [MonoPInvokeCallbackAttribute (typeof(TurntableOperatorDelegate_8))]
   private static Type Director8(IntPtr cPtr){
-    TurntableOperator cs_obj_ptr = (TurntableOperator)Operator.FindCachedObject(cPtr);
-    return cs_obj_ptr.ObjectType();
+    TurntableOperator obj = (TurntableOperator)Operator.FindCachedObject(cPtr);
+    return obj.ObjectType();
   }
 
   private static System.Type[] methodTypes9 = new System.Type[] {typeof(Operator)};
   [MonoPInvokeCallbackAttribute (typeof(TurntableOperatorDelegate_9))]
   private static void Director9(IntPtr cPtr, IntPtr in_that){
-    TurntableOperator cs_obj_ptr = (TurntableOperator)Operator.FindCachedObject(cPtr);
-    cs_obj_ptr.Assign(new Operator(in_that, false));
+    TurntableOperator obj = (TurntableOperator)Operator.FindCachedObject(cPtr);
+    obj.Assign(new Operator(in_that, false));
   }
 
   private static System.Type[] methodTypes10 = new System.Type[] {typeof(Operator)};
   [MonoPInvokeCallbackAttribute (typeof(TurntableOperatorDelegate_10))]
   private static bool Director10(IntPtr cPtr, IntPtr in_that){
-    TurntableOperator cs_obj_ptr = (TurntableOperator)Operator.FindCachedObject(cPtr);
-    return cs_obj_ptr.Equals(new Operator(in_that, false));
+    TurntableOperator obj = (TurntableOperator)Operator.FindCachedObject(cPtr);
+    return obj.Equals(new Operator(in_that, false));
   }
 
   private static System.Type[] methodTypes11 = new System.Type[] {typeof(MouseState)};
   [MonoPInvokeCallbackAttribute (typeof(TurntableOperatorDelegate_11))]
   private static bool Director11(IntPtr cPtr, IntPtr in_state){
-    TurntableOperator cs_obj_ptr = (TurntableOperator)Operator.FindCachedObject(cPtr);
-    return cs_obj_ptr.OnMouseEnter(new MouseState(in_state, false));
+    TurntableOperator obj = (TurntableOperator)Operator.FindCachedObject(cPtr);
+    return obj.OnMouseEnter(new MouseState(in_state, false));
   }
 
   private static System.Type[] methodTypes12 = new System.Type[] {typeof(MouseState)};
   [MonoPInvokeCallbackAttribute (typeof(TurntableOperatorDelegate_12))]
   private static bool Director12(IntPtr cPtr, IntPtr in_state){
-    TurntableOperator cs_obj_ptr = (TurntableOperator)Operator.FindCachedObject(cPtr);
-    return cs_obj_ptr.OnMouseLeave(new MouseState(in_state, false));
+    TurntableOperator obj = (TurntableOperator)Operator.FindCachedObject(cPtr);
+    return obj.OnMouseLeave(new MouseState(in_state, false));
   }
 
   private static System.Type[] methodTypes13 = new System.Type[] {typeof(KeyboardState)};
   [MonoPInvokeCallbackAttribute (typeof(TurntableOperatorDelegate_13))]
   private static bool Director13(IntPtr cPtr, IntPtr in_state){
-    TurntableOperator cs_obj_ptr = (TurntableOperator)Operator.FindCachedObject(cPtr);
-    return cs_obj_ptr.OnKeyDown(new KeyboardState(in_state, false));
+    TurntableOperator obj = (TurntableOperator)Operator.FindCachedObject(cPtr);
+    return obj.OnKeyDown(new KeyboardState(in_state, false));
   }
 
   private static System.Type[] methodTypes14 = new System.Type[] {typeof(KeyboardState)};
   [MonoPInvokeCallbackAttribute (typeof(TurntableOperatorDelegate_14))]
   private static bool Director14(IntPtr cPtr, IntPtr in_state){
-    TurntableOperator cs_obj_ptr = (TurntableOperator)Operator.FindCachedObject(cPtr);
-    return cs_obj_ptr.OnKeyUp(new KeyboardState(in_state, false));
+    TurntableOperator obj = (TurntableOperator)Operator.FindCachedObject(cPtr);
+    return obj.OnKeyUp(new KeyboardState(in_state, false));
   }
 
   private static System.Type[] methodTypes15 = new System.Type[] {typeof(string)};
   [MonoPInvokeCallbackAttribute (typeof(TurntableOperatorDelegate_15))]
   private static bool Director15(IntPtr cPtr, string in_text){
-    TurntableOperator cs_obj_ptr = (TurntableOperator)Operator.FindCachedObject(cPtr);
-    return cs_obj_ptr.OnTextInput(in_text);
+    TurntableOperator obj = (TurntableOperator)Operator.FindCachedObject(cPtr);
+    return obj.OnTextInput(in_text);
   }
 
   private static System.Type[] methodTypes16 = new System.Type[] {typeof(TimerTickEvent)};
   [MonoPInvokeCallbackAttribute (typeof(TurntableOperatorDelegate_16))]
   private static bool Director16(IntPtr cPtr, IntPtr in_event){
-    TurntableOperator cs_obj_ptr = (TurntableOperator)Operator.FindCachedObject(cPtr);
-    return cs_obj_ptr.OnTimerTick(new TimerTickEvent(in_event, false));
+    TurntableOperator obj = (TurntableOperator)Operator.FindCachedObject(cPtr);
+    return obj.OnTimerTick(new TimerTickEvent(in_event, false));
   }
 
   private static System.Type[] methodTypes17 = new System.Type[] {};
   [MonoPInvokeCallbackAttribute (typeof(TurntableOperatorDelegate_17))]
   private static void Director17(IntPtr cPtr){
-    TurntableOperator cs_obj_ptr = (TurntableOperator)Operator.FindCachedObject(cPtr);
-    cs_obj_ptr.OnViewAttached();
+    TurntableOperator obj = (TurntableOperator)Operator.FindCachedObject(cPtr);
+    obj.OnViewAttached();
   }
 
   private static System.Type[] methodTypes18 = new System.Type[] {};
   [MonoPInvokeCallbackAttribute (typeof(TurntableOperatorDelegate_18))]
   private static void Director18(IntPtr cPtr){
-    TurntableOperator cs_obj_ptr = (TurntableOperator)Operator.FindCachedObject(cPtr);
-    cs_obj_ptr.OnViewDetached();
+    TurntableOperator obj = (TurntableOperator)Operator.FindCachedObject(cPtr);
+    obj.OnViewDetached();
   }
 
   private static System.Type[] methodTypes19 = new System.Type[] {};
   [MonoPInvokeCallbackAttribute (typeof(TurntableOperatorDelegate_19))]
   private static void Director19(IntPtr cPtr){
-    TurntableOperator cs_obj_ptr = (TurntableOperator)Operator.FindCachedObject(cPtr);
-    cs_obj_ptr.OnModelAttached();
+    TurntableOperator obj = (TurntableOperator)Operator.FindCachedObject(cPtr);
+    obj.OnModelAttached();
   }
 
   private static System.Type[] methodTypes20 = new System.Type[] {};
   [MonoPInvokeCallbackAttribute (typeof(TurntableOperatorDelegate_20))]
   private static void Director20(IntPtr cPtr){
-    TurntableOperator cs_obj_ptr = (TurntableOperator)Operator.FindCachedObject(cPtr);
-    cs_obj_ptr.OnModelDetached();
+    TurntableOperator obj = (TurntableOperator)Operator.FindCachedObject(cPtr);
+    obj.OnModelDetached();
   }
 
   private static System.Type[] methodTypes21 = new System.Type[] {typeof(MouseState)};
   [MonoPInvokeCallbackAttribute (typeof(TurntableOperatorDelegate_21))]
   private static bool Director21(IntPtr cPtr, IntPtr in_state){
-    TurntableOperator cs_obj_ptr = (TurntableOperator)Operator.FindCachedObject(cPtr);
-    return cs_obj_ptr.IsMouseTriggered(new MouseState(in_state, false));
+    TurntableOperator obj = (TurntableOperator)Operator.FindCachedObject(cPtr);
+    return obj.IsMouseTriggered(new MouseState(in_state, false));
   }
 
   private static System.Type[] methodTypes22 = new System.Type[] {};
   [MonoPInvokeCallbackAttribute (typeof(TurntableOperatorDelegate_22))]
   private static Type Director22(IntPtr cPtr){
-    TurntableOperator cs_obj_ptr = (TurntableOperator)Operator.FindCachedObject(cPtr);
-    return cs_obj_ptr.Type();
+    TurntableOperator obj = (TurntableOperator)Operator.FindCachedObject(cPtr);
+    return obj.Type();
   }
 
   private static System.Type[] methodTypes23 = new System.Type[] {};
   [MonoPInvokeCallbackAttribute (typeof(TurntableOperatorDelegate_23))]
   private static bool Director23(IntPtr cPtr){
-    TurntableOperator cs_obj_ptr = (TurntableOperator)Operator.FindCachedObject(cPtr);
-    return cs_obj_ptr.Empty();
+    TurntableOperator obj = (TurntableOperator)Operator.FindCachedObject(cPtr);
+    return obj.Empty();
   }
 
   private static System.Type[] methodTypes24 = new System.Type[] {};
   [MonoPInvokeCallbackAttribute (typeof(TurntableOperatorDelegate_24))]
   private static void Director24(IntPtr cPtr){
-    TurntableOperator cs_obj_ptr = (TurntableOperator)Operator.FindCachedObject(cPtr);
-    cs_obj_ptr.Reset();
+    TurntableOperator obj = (TurntableOperator)Operator.FindCachedObject(cPtr);
+    obj.Reset();
   }
 
   protected override internal System.IntPtr GetNonDirectorClassID() {

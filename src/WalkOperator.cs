@@ -119,40 +119,40 @@ public class WalkOperator : FlyOperator {
   private static System.Type[] methodTypes24 = new System.Type[0];
 
   public WalkOperator(MouseButtons in_mouse_trigger, ModifierKeys in_modifier_trigger) : this(System.IntPtr.Zero, false) {
-    System.IntPtr cPtr = RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIX_WalkOperator_WalkOperator_0_0(ref in_mouse_trigger, ref in_modifier_trigger, IsUserDerived());
-    System.IntPtr gcBindingPtr = RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIX_WalkOperator_bindingPtrGet(cPtr);
-    cptr = new System.Runtime.InteropServices.HandleRef(this, gcBindingPtr);
-    sptr = new System.Runtime.InteropServices.HandleRef(this, cPtr);
+    System.IntPtr sPtr = RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIX_WalkOperator_WalkOperator_0_0(ref in_mouse_trigger, ref in_modifier_trigger, IsUserDerived());
+    System.IntPtr bindingPtr = RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIX_WalkOperator_bindingPtrGet(sPtr);
+    cptr = new System.Runtime.InteropServices.HandleRef(this, bindingPtr);
+    sptr = new System.Runtime.InteropServices.HandleRef(this, sPtr);
     cMemOwn = true;
     DirectorConnect();
     if (RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIXPendingException.Pending) throw RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIXPendingException.Get();
   }
 
   public WalkOperator(MouseButtons in_mouse_trigger) : this(System.IntPtr.Zero, false) {
-    System.IntPtr cPtr = RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIX_WalkOperator_WalkOperator_0_1(ref in_mouse_trigger, IsUserDerived());
-    System.IntPtr gcBindingPtr = RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIX_WalkOperator_bindingPtrGet(cPtr);
-    cptr = new System.Runtime.InteropServices.HandleRef(this, gcBindingPtr);
-    sptr = new System.Runtime.InteropServices.HandleRef(this, cPtr);
+    System.IntPtr sPtr = RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIX_WalkOperator_WalkOperator_0_1(ref in_mouse_trigger, IsUserDerived());
+    System.IntPtr bindingPtr = RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIX_WalkOperator_bindingPtrGet(sPtr);
+    cptr = new System.Runtime.InteropServices.HandleRef(this, bindingPtr);
+    sptr = new System.Runtime.InteropServices.HandleRef(this, sPtr);
     cMemOwn = true;
     DirectorConnect();
     if (RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIXPendingException.Pending) throw RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIXPendingException.Get();
   }
 
   public WalkOperator() : this(System.IntPtr.Zero, false) {
-    System.IntPtr cPtr = RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIX_WalkOperator_WalkOperator_0_2(IsUserDerived());
-    System.IntPtr gcBindingPtr = RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIX_WalkOperator_bindingPtrGet(cPtr);
-    cptr = new System.Runtime.InteropServices.HandleRef(this, gcBindingPtr);
-    sptr = new System.Runtime.InteropServices.HandleRef(this, cPtr);
+    System.IntPtr sPtr = RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIX_WalkOperator_WalkOperator_0_2(IsUserDerived());
+    System.IntPtr bindingPtr = RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIX_WalkOperator_bindingPtrGet(sPtr);
+    cptr = new System.Runtime.InteropServices.HandleRef(this, bindingPtr);
+    sptr = new System.Runtime.InteropServices.HandleRef(this, sPtr);
     cMemOwn = true;
     DirectorConnect();
     if (RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIXPendingException.Pending) throw RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIXPendingException.Get();
   }
 
   public WalkOperator(WalkOperator in_that) : this(System.IntPtr.Zero, false) {
-    System.IntPtr cPtr = RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIX_WalkOperator_WalkOperator_1(Object.getCPtr(in_that, false), IsUserDerived());
-    System.IntPtr gcBindingPtr = RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIX_WalkOperator_bindingPtrGet(cPtr);
-    cptr = new System.Runtime.InteropServices.HandleRef(this, gcBindingPtr);
-    sptr = new System.Runtime.InteropServices.HandleRef(this, cPtr);
+    System.IntPtr sPtr = RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIX_WalkOperator_WalkOperator_1(Object.getCPtr(in_that, false), IsUserDerived());
+    System.IntPtr bindingPtr = RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIX_WalkOperator_bindingPtrGet(sPtr);
+    cptr = new System.Runtime.InteropServices.HandleRef(this, bindingPtr);
+    sptr = new System.Runtime.InteropServices.HandleRef(this, sPtr);
     cMemOwn = true;
     DirectorConnect();
     if (RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIXPendingException.Pending) throw RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIXPendingException.Get();

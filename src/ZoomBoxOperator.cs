@@ -95,15 +95,15 @@ public class ZoomBoxOperator : ConstructRectangleOperator {
 
   public override string GetName() {
     string ret;
-    global::System.IntPtr arg0;
+    global::System.IntPtr retPtr;
     if (this.GetType() == typeof(ZoomBoxOperator)) {
-      RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIX_ZoomBoxOperator_GetName(cptr, out arg0);
+      RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIX_ZoomBoxOperator_GetName(cptr, out retPtr);
     } else {
-      RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIX_ZoomBoxOperator_ExplicitGetName(cptr, out arg0);
+      RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIX_ZoomBoxOperator_ExplicitGetName(cptr, out retPtr);
     }
-    InternalString arg0cs = new InternalString(arg0, true);
-    ret = arg0cs.ToString();
-    arg0cs.Dispose();
+    InternalString retStr = new InternalString(retPtr, true);
+    ret = retStr.ToString();
+    retStr.Dispose();
     if(RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIXPendingException.Pending) throw RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIXPendingException.Get();
     return ret;
   }
