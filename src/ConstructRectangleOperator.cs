@@ -10,10 +10,10 @@ namespace RALTERIX
         public ConstructRectangleOperator(MouseButtons in_mouse_trigger, ModifierKeys in_modifier_trigger, bool draw_faces)
         : this(System.IntPtr.Zero, false)
 		{
-			System.IntPtr class_ptr = RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIX_ConstructRectangleOperator_ConstructRectangleOperator_0_0(ref in_mouse_trigger, ref in_modifier_trigger, draw_faces, IsUserDerived());
-			System.IntPtr binding_ptr = RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIX_ConstructRectangleOperator_bindingPtrGet(class_ptr);
+			System.IntPtr shared_ptr = RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIX_ConstructRectangleOperator_ConstructRectangleOperator_0_0(ref in_mouse_trigger, ref in_modifier_trigger, draw_faces, IsUserDerived());
+			System.IntPtr binding_ptr = RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIX_ConstructRectangleOperator_bindingPtrGet(shared_ptr);
 			cptr = new System.Runtime.InteropServices.HandleRef(this, binding_ptr);
-			sptr = new System.Runtime.InteropServices.HandleRef(this, class_ptr);
+			sptr = new System.Runtime.InteropServices.HandleRef(this, shared_ptr);
 			cMemOwn = true;
 			DirectorConnect();
 			if(RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIXPendingException.Pending)
@@ -22,10 +22,10 @@ namespace RALTERIX
         public ConstructRectangleOperator(MouseButtons in_mouse_trigger, ModifierKeys in_modifier_trigger)
         : this(System.IntPtr.Zero, false)
 		{
-			System.IntPtr class_ptr = RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIX_ConstructRectangleOperator_ConstructRectangleOperator_0_1(ref in_mouse_trigger, ref in_modifier_trigger, IsUserDerived());
-			System.IntPtr binding_ptr = RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIX_ConstructRectangleOperator_bindingPtrGet(class_ptr);
+			System.IntPtr shared_ptr = RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIX_ConstructRectangleOperator_ConstructRectangleOperator_0_1(ref in_mouse_trigger, ref in_modifier_trigger, IsUserDerived());
+			System.IntPtr binding_ptr = RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIX_ConstructRectangleOperator_bindingPtrGet(shared_ptr);
 			cptr = new System.Runtime.InteropServices.HandleRef(this, binding_ptr);
-			sptr = new System.Runtime.InteropServices.HandleRef(this, class_ptr);
+			sptr = new System.Runtime.InteropServices.HandleRef(this, shared_ptr);
 			cMemOwn = true;
 			DirectorConnect();
 			if(RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIXPendingException.Pending)
@@ -34,10 +34,10 @@ namespace RALTERIX
         public ConstructRectangleOperator(MouseButtons in_mouse_trigger)
         : this(System.IntPtr.Zero, false)
 		{
-			System.IntPtr class_ptr = RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIX_ConstructRectangleOperator_ConstructRectangleOperator_0_2(ref in_mouse_trigger, IsUserDerived());
-			System.IntPtr binding_ptr = RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIX_ConstructRectangleOperator_bindingPtrGet(class_ptr);
+			System.IntPtr shared_ptr = RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIX_ConstructRectangleOperator_ConstructRectangleOperator_0_2(ref in_mouse_trigger, IsUserDerived());
+			System.IntPtr binding_ptr = RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIX_ConstructRectangleOperator_bindingPtrGet(shared_ptr);
 			cptr = new System.Runtime.InteropServices.HandleRef(this, binding_ptr);
-			sptr = new System.Runtime.InteropServices.HandleRef(this, class_ptr);
+			sptr = new System.Runtime.InteropServices.HandleRef(this, shared_ptr);
 			cMemOwn = true;
 			DirectorConnect();
 			if(RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIXPendingException.Pending)
@@ -46,10 +46,10 @@ namespace RALTERIX
         public ConstructRectangleOperator()
         : this(System.IntPtr.Zero, false)
 		{
-			System.IntPtr class_ptr = RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIX_ConstructRectangleOperator_ConstructRectangleOperator_0_3(IsUserDerived());
-			System.IntPtr binding_ptr = RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIX_ConstructRectangleOperator_bindingPtrGet(class_ptr);
+			System.IntPtr shared_ptr = RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIX_ConstructRectangleOperator_ConstructRectangleOperator_0_3(IsUserDerived());
+			System.IntPtr binding_ptr = RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIX_ConstructRectangleOperator_bindingPtrGet(shared_ptr);
 			cptr = new System.Runtime.InteropServices.HandleRef(this, binding_ptr);
-			sptr = new System.Runtime.InteropServices.HandleRef(this, class_ptr);
+			sptr = new System.Runtime.InteropServices.HandleRef(this, shared_ptr);
 			cMemOwn = true;
 			DirectorConnect();
 			if(RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIXPendingException.Pending)
@@ -58,10 +58,10 @@ namespace RALTERIX
         public ConstructRectangleOperator(ConstructRectangleOperator in_that)
         : this(System.IntPtr.Zero, false)
 		{
-			System.IntPtr class_ptr = RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIX_ConstructRectangleOperator_ConstructRectangleOperator_1(Object.getCPtr(in_that, false), IsUserDerived());
-			System.IntPtr binding_ptr = RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIX_ConstructRectangleOperator_bindingPtrGet(class_ptr);
+			System.IntPtr shared_ptr = RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIX_ConstructRectangleOperator_ConstructRectangleOperator_1(Object.getCPtr(in_that, false), IsUserDerived());
+			System.IntPtr binding_ptr = RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIX_ConstructRectangleOperator_bindingPtrGet(shared_ptr);
 			cptr = new System.Runtime.InteropServices.HandleRef(this, binding_ptr);
-			sptr = new System.Runtime.InteropServices.HandleRef(this, class_ptr);
+			sptr = new System.Runtime.InteropServices.HandleRef(this, shared_ptr);
 			cMemOwn = true;
 			DirectorConnect();
 			if(RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIXPendingException.Pending)

@@ -102,8 +102,8 @@ public class PanOperator : Operator {
       RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIX_PanOperator_GetName(cptr, out ptr);
     else
       RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIX_PanOperator_ExplicitGetName(cptr, out ptr);
-    using (InternalString _in_string_wrapper = new InternalString(ptr, true)) {
-      ret = _in_string_wrapper.ToString();
+    using (InternalString internalRet = new InternalString(ptr, true)) {
+      ret = internalRet.ToString();
     }
     if (RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIXPendingException.Pending) throw RALTERIX_pinvoke_ralterix_sprk_ops.RALTERIXPendingException.Get();
     return ret;
